@@ -91,7 +91,7 @@ namespace SydeLor
             CurrentVersionNumber = currentVersionNumber;
 
             this.InstallerExeName = installerExeName.Trim();
-            var baseuri = $"{BASE_URI}/{baseFolder}/{resellerAccountId}/" ;
+            var baseuri = $"{System.Configuration.ConfigurationManager.AppSettings["UpdatesBaseUri"] ?? BASE_URI}/{baseFolder}/{resellerAccountId}/" ;
             VersionUri = new Uri($"{baseuri}{versionTextFileName}");
             InstallExeUri = new Uri($"{baseuri}{installerExeName}");
 
