@@ -83,6 +83,7 @@ namespace DravoFen
                     return new User
                     {
                         Id = response.internalId,
+                        UserId = response.internalId,
                         AccountId = response.accountId,
                         ResellerId = response.resellerId,
                         Name = response.firstName,
@@ -565,7 +566,7 @@ namespace DravoFen
                 if (resp != null)
                 {
                     drivers.AddRange(from d in resp
-                                     select new Driver
+                                     select new Driver(new User())
                                      {
                                          AccountId = d.accountId,
                                          FirstName = d.firstName,
