@@ -277,7 +277,7 @@ namespace Reporting
             {
                 get
                 {
-                    return "No. of Pieces: 1 of 1";
+                    return "No. of Pieces: " + page + " of " + trip.pieces;
                 }
             }
 

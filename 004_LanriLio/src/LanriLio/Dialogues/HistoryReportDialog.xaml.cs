@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using LanriLio.Reporting;
+using Reporting;
 using DravoFen;
 using RentaRa.RentaRaReference;
 using Microsoft.Reporting.WinForms;

@@ -1,6 +1,5 @@
 using System;
 using System.Media;
-using Pelrimex2Lib;
 using EvraVex;
 using Microsoft.Win32;
 using Microsoft.Reporting.WinForms;

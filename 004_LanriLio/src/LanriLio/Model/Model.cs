@@ -937,9 +937,9 @@ namespace LanriLio.Model
                                                Util.FindStringResource("StatusPickedUp"),
                                                Util.FindStringResource("StatusDelivered"),
                                                Util.FindStringResource("StatusVerified"),
-                                               Util.FindStringResource("PostedInvoiced"),
-                                               Util.FindStringResource("Deleted") ,
-                                               Util.FindStringResource("Scheduled")};
+                                               Util.FindStringResource("StatusPostedInvoiced"),
+                                               Util.FindStringResource("StatusDeleted") ,
+                                               Util.FindStringResource("StatusScheduled")};
 
         /// <summary>
         /// Filled lazily by GetStatusValueForStatusName. Maps a localized status name to its
