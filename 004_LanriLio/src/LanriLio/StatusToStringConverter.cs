@@ -1,19 +1,24 @@
 using System;
 using System.Globalization;
-using static DravoFen.Trip;
+using System.Windows.Data;
 
 namespace LanriLio
 {
     /// <summary>
-    /// A trip status code to its name, e.g. 4 to "Picked Up"; an unknown code stays a number.
+    /// A trip status code (1 to 9) to its display string from the string resources, and back; an
+    /// unknown code stays a number.
     /// </summary>
-    class StatusToStringConverter
+    class StatusToStringConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value is int status && Enum.IsDefined(typeof(TRIP_STATUS), status))
-                return CultureInfo.InvariantCulture.TextInfo.ToTitleCase(((TRIP_STATUS)status).ToString().ToLowerInvariant().Replace('_', ' '));
-            return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+            int status = System.Convert.ToInt32(value);
+            return status >= 1 && status <= Model.Model.visibleStatusStrings.Count ? Model.Model.visibleStatusStrings[status - 1] : status.ToString();
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return Model.Model.GetStatusValueForStatusName(value as string);
         }
     }
 }

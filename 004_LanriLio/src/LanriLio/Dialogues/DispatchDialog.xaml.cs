@@ -74,6 +74,13 @@ namespace LanriLio.Dialogues
             dgOrphanedTrips.ItemsSource = Model.Dispatch.GetOrphanedTrips();
             SetUnmatchedLabel(dgOrphanedTrips.Items.Count);
 
+            foreach (zoneValue zone in Model.Model.GetZonesSortedByZoneAbbrev())
+            {
+                MenuItem mi = new MenuItem { Header = zone.zoneAbbrev };
+                mi.Click += AssignZone;
+                miOrphanedAssignZone.Items.Add(mi);
+            }
+
             // Once any service level has a colour, the alternating background is turned off.
             // Otherwise the alternate row shade could cover the colours set in dgTrips_LoadingRow.
             if (AreAnyServiceLevelsColoured())
@@ -187,6 +194,7 @@ namespace LanriLio.Dialogues
             if (columns != null && columns.Count > 0)
             {
                 dgTrips.Columns.Clear();
+                dgOrphanedTrips.Columns.Clear();
                 foreach (String columnName in columns)
                 {
                     DataGridColumn colToAdd = null;
@@ -641,12 +649,19 @@ namespace LanriLio.Dialogues
             tabControl.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// The trips grid of the tab in view, Dispatch or Unmatched Trips, which is the tab every
+        /// button, menu and drag of the grids comes from.
+        /// </summary>
+        private DataGrid CurrentTripsGrid => tabControl.SelectedItem == tabItemUnmatchedTrips ? dgOrphanedTrips : dgTrips;
+
         private void btnAssignDriver_Click(object sender, RoutedEventArgs e)
         {
-            if (dgTrips.SelectedIndex > -1 && dgTrips.SelectedItems.Count > 0)
+            DataGrid grid = CurrentTripsGrid;
+            if (grid.SelectedIndex > -1 && grid.SelectedItems.Count > 0)
             {
                 List<remoteTripDetailed> selectedTrips = new List<remoteTripDetailed>();
-                foreach (remoteTripDetailed trip in dgTrips.SelectedItems)
+                foreach (remoteTripDetailed trip in grid.SelectedItems)
                 {
                     selectedTrips.Add(trip);
                 }
@@ -682,14 +697,15 @@ namespace LanriLio.Dialogues
 
         private void btnDeleteTrip_Click(object sender, RoutedEventArgs e)
         {
-            if (dgTrips.SelectedIndex > -1 && dgTrips.SelectedItems.Count > 0)
+            DataGrid grid = CurrentTripsGrid;
+            if (grid.SelectedIndex > -1 && grid.SelectedItems.Count > 0)
             {
                 List<remoteTripDetailed> selectedTrips = new List<remoteTripDetailed>();
 
                 // The message lists every selected trip id, one per line. If the user answers No,
                 // nothing is deleted.
                 String s = String.Empty;
-                if (dgTrips.SelectedItems.Count == 1)
+                if (grid.SelectedItems.Count == 1)
                 {
                     s = $"About to delete this trip:\n";
                 }
@@ -697,7 +713,7 @@ namespace LanriLio.Dialogues
                 {
                     s = $"About to delete these trips:\n";
                 }
-                foreach (remoteTripDetailed trip in dgTrips.SelectedItems)
+                foreach (remoteTripDetailed trip in grid.SelectedItems)
                 {
                     selectedTrips.Add(trip);
                     s = s + $"\t{trip.tripId}\n";
@@ -715,11 +731,16 @@ namespace LanriLio.Dialogues
         }
 
         /// <summary>
-        /// The filter runs on every key release, using the trimmed, lower-case text box contents.
+        /// The filter runs on every key release, using the trimmed, lower-case contents of the text
+        /// box typed in. The Unmatched Trips box narrows the view of its own grid.
         /// </summary>
         private void tbFilter_KeyUp(object sender, KeyEventArgs e)
         {
-            Model.Dispatch.ApplyAdhocFilter(windowName, tbFilter.Text.Trim().ToLower());
+            string filter = ((TextBox)sender).Text.Trim().ToLower();
+            if (sender == tbOrphanedFilter)
+                CollectionViewSource.GetDefaultView(dgOrphanedTrips.ItemsSource).Filter = trip => filter.Length == 0 || Model.Dispatch.DoesTripMatchAdhocFilter((remoteTripDetailed)trip, filter);
+            else
+                Model.Dispatch.ApplyAdhocFilter(windowName, filter);
         }
 
         private void tbFilter_LostFocus(object sender, RoutedEventArgs e)
@@ -762,7 +783,7 @@ namespace LanriLio.Dialogues
             MenuItem mi = (MenuItem)sender;
             String zone = (String)mi.Header;
             Util.LogFile($"Selected {mi.Name}, zone: {zone}", "AssignZone", 915);
-            IList il = dgTrips.SelectedItems;
+            IList il = CurrentTripsGrid.SelectedItems;
             if (il.Count > 0)
             {
                 List<remoteTripDetailed> rtds = new List<remoteTripDetailed>();
@@ -830,9 +851,10 @@ namespace LanriLio.Dialogues
             // If they tried to drag but didn't actually move, we still stash away the items they previously had selected
             // We'll add these back as 'selected' items if they were actually able to move, which will include these items
             selected.Clear();
-            if (dgTrips.SelectedItems != null && dgTrips.SelectedItems.Count > 0)
+            DataGrid grid = (DataGrid)sender;
+            if (grid.SelectedItems != null && grid.SelectedItems.Count > 0)
             {
-                foreach (remoteTripDetailed trip in dgTrips.SelectedItems)
+                foreach (remoteTripDetailed trip in grid.SelectedItems)
                 {
                     selected.Add(trip);
                 }
@@ -841,7 +863,8 @@ namespace LanriLio.Dialogues
 
         private void dgTrips_PreviewMouseMove(Object sender, MouseEventArgs e)
         {
-            if (startPoint != null && dgTrips != null)
+            DataGrid grid = (DataGrid)sender;
+            if (startPoint != null && grid != null)
             {
                 Point currentPosition = e.GetPosition(null);
                 Vector diff = startPoint.Value - currentPosition;
@@ -853,9 +876,9 @@ namespace LanriLio.Dialogues
                     // he drags and drops
                     foreach (remoteTripDetailed trip in selected)
                     {
-                        if (!dgTrips.SelectedItems.Contains(trip))
+                        if (!grid.SelectedItems.Contains(trip))
                         {
-                            dgTrips.SelectedItems.Add(trip);
+                            grid.SelectedItems.Add(trip);
                         }
                     }
 
@@ -865,7 +888,7 @@ namespace LanriLio.Dialogues
                     {
                         DataObject data = new DataObject(selected);
                         data.SetData("DragSource", sender);
-                        DragDrop.DoDragDrop(dgTrips, data, DragDropEffects.Copy);
+                        DragDrop.DoDragDrop(grid, data, DragDropEffects.Copy);
                     }
                 }
             }
@@ -989,13 +1012,12 @@ namespace LanriLio.Dialogues
         }
 
         /// <summary>
-        /// Sends the pelrimex of the trips selected in dgTrips as one comma-separated list, such as
-        /// "12,15,20". This is always dgTrips, even when the menu was opened from the unmatched
-        /// grid.
+        /// Sends the pelrimex of the trips selected in the grid of the tab in view as one
+        /// comma-separated list, such as "12,15,20".
         /// </summary>
         private void OpenMap(int status)
         {
-            IList il = dgTrips.SelectedItems;
+            IList il = CurrentTripsGrid.SelectedItems;
             if (il.Count > 0)
             {
                 String tripPelriMex = String.Empty;

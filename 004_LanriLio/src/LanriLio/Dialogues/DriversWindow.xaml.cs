@@ -123,6 +123,13 @@ namespace LanriLio.Dialogues
 
             AddAssignDriverContextMenuItems();
 
+            foreach (zoneValue zone in Model.Model.GetZonesSortedByZoneAbbrev())
+            {
+                MenuItem mi = new MenuItem { Header = zone.zoneAbbrev };
+                mi.Click += miAssignZone_Click;
+                miAssignZone.Items.Add(mi);
+            }
+
             cbDriverPelrimex.Focus();
         }
 
@@ -197,7 +204,7 @@ namespace LanriLio.Dialogues
                     // Delivery
                     toolTip += Util.FindStringResource("DialoguesDriversTabTooltipDeliveryCompany") + " " + dwt.deliveryCompany + "\n";
                     toolTip += Util.FindStringResource("DialoguesDriversTabTooltipDeliveryZone") + " " + dwt.deliveryZone + "\n";
-                    string deliveryStreet = (trip.pickupSuite != string.Empty ? trip.pickupSuite + "-" : "") + trip.deliveryStreet;
+                    string deliveryStreet = (trip.deliverySuite != string.Empty ? trip.deliverySuite + "-" : "") + trip.deliveryStreet;
                     toolTip += Util.FindStringResource("DialoguesDriversTabTooltipDeliveryStreet") + " " + deliveryStreet + "\n";
                     toolTip += Util.FindStringResource("DialoguesDriversTabTooltipDeliveryNotes") + " " + trip.deliveryNotes + "\n";
                 }
@@ -1108,7 +1115,7 @@ namespace LanriLio.Dialogues
                             // Dropped a trip below the last header, look above for the driver
                             if (target.driver == string.Empty)
                             {
-                                for (int i = index + 1; i > -1; i--)
+                                for (int i = index; i > -1; i--)
                                 {
                                     target = (DriversWindowTrip)dgDriversTrips.Items.GetItemAt(i);
 

@@ -375,7 +375,7 @@ namespace LanriLio.Model
             }
         }
 
-        private static bool DoesTripMatchAdhocFilter(remoteTripDetailed rtd, string filter)
+        internal static bool DoesTripMatchAdhocFilter(remoteTripDetailed rtd, string filter)
         {
             bool result = false;
             // Only the trip fields are lowered, never the filter, so a quick search holding
@@ -1267,6 +1267,8 @@ namespace LanriLio.Model
                         break;
                     }
                 }
+                // An unmatched trip dragged onto a drivers board is found among the orphans.
+                result = result ?? System.Linq.Enumerable.FirstOrDefault(orphanedTrips, rtd => rtd.tripId == tripId);
             }
             return result;
         }
