@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
 using System.Windows;
+using System.Windows.Controls;
 using EvraVex;
 using LanriLio.Dialogues;
 using LanriLio.Model;
@@ -55,6 +56,7 @@ namespace LanriLio
         public readonly Dictionary<string, DriversWindow> driversWindows = new Dictionary<string, DriversWindow>();
 
         private readonly LoginPage loginPage = new LoginPage();
+        private readonly ReportsPage reportsPage = new ReportsPage();
         private readonly TripEditPage tripEditPage = new TripEditPage();
         private Updater updater;
 
@@ -70,7 +72,7 @@ namespace LanriLio
                 {
                     new HamburgerItem { Header = "New dispatch board", OnClick = p => LoggedIn(OpenNewDispatchWindow) },
                     new HamburgerItem { Header = "New drivers board", OnClick = p => LoggedIn(() => { OpenNewDriversWindow(FirstFreeNumber(Drivers.DRIVERS_WINDOW_BASE_NAME, driversWindows.Keys)); ReloadDriversWindows(); }) },
-                    new HamburgerItem { Header = "Reports", OnClick = p => authToken == null ? loginPage : new ReportsPage() },
+                    new HamburgerItem { Header = "Reports", OnClick = p => authToken == null ? loginPage : (Page)reportsPage },
                     new HamburgerItem { Header = "Driver map", OnClick = p => LoggedIn(() => Util.OpenDriversMap(Model.Model.FindAccount(resellerId))) },
                     new HamburgerItem { Header = "Show or hide the toolbar", OnClick = p => LoggedIn(() => UserSettings.SaveToolBarVisible(Presenter.ToolBarVisible = !Presenter.ToolBarVisible)) },
                     new HamburgerItem { Header = "Log out", OnClick = p => LoggedIn(LogOut) },
@@ -82,7 +84,7 @@ namespace LanriLio
         /// <summary>
         /// Runs the job when someone is logged in, else shows the log-in page.
         /// </summary>
-        private System.Windows.Controls.Page LoggedIn(System.Action job)
+        private Page LoggedIn(System.Action job)
         {
             if (authToken == null)
                 return loginPage;
@@ -130,7 +132,8 @@ namespace LanriLio
             }
             WindowState = isMaximised ? WindowState.Maximized : WindowState.Normal;
             Presenter.ToolBarVisible = UserSettings.IsToolBarVisible();
-            Presenter.LoadProgram(new ReportsPage());
+            reportsPage.LoadAccounts();
+            Presenter.LoadProgram(reportsPage);
 
             updater = new Updater(CurrentVersion.NUMBER, "dispatch", "LanriLioSetup.exe", (u, version) => Dispatcher.Invoke(() =>
             {

@@ -13,6 +13,13 @@ namespace LanriLio
         public ReportsPage()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Lists the reseller's accounts; called at each login.
+        /// </summary>
+        public void LoadAccounts()
+        {
             cbAccount.ItemsSource = Model.Model.GetAccounts(true);
             cbAccount.SelectedIndex = 0;
         }
