@@ -475,20 +475,20 @@ namespace PelrimexServer
 
         /// <summary>
         /// The service level's price is the delivery amount, the package type's the weight amount,
-        /// the selected charges' the miscellaneous amount; tax is on their total.
+        /// the charges' the miscellaneous amount; tax is on their total.
         /// </summary>
-        private remoteTripDetailed Priced(string resellerId, remoteTripDetailed trip, IEnumerable<string> charges)
+        private remoteTripDetailed Priced(string resellerId, remoteTripDetailed trip, float miscAmount)
         {
             trip.deliveryAmount = PriceOf(resellerId, "serviceLevel", trip.serviceLevel, trip);
             trip.weightAmount = PriceOf(resellerId, "packageType", trip.packageType, trip);
-            trip.miscAmount = (charges ?? new string[0]).Sum(c => PriceOf(resellerId, "charge", c, trip));
+            trip.miscAmount = miscAmount;
             trip.totalAmount = (float)Math.Round(trip.deliveryAmount + trip.weightAmount + trip.miscAmount, 2);
             trip.totalTaxAmount = (float)Math.Round(trip.totalAmount * TaxRate, 2);
             return trip;
         }
 
         public calculateTripResponse calculateTrip(calculateTrip request) =>
-            new calculateTripResponse { @return = Priced(Check(request.authToken).ResellerId, request.trip, null) };
+            new calculateTripResponse { @return = Priced(Check(request.authToken).ResellerId, request.trip, request.trip.miscAmount) };
 
         public addTripResponse addTrip(addTrip request)
         {
@@ -501,7 +501,7 @@ namespace PelrimexServer
             trip.status = trip.status == 0 ? NEW : trip.status;
             trip.callTime = DateTime.Now;
             trip.callTimeSpecified = true;
-            Priced(session.ResellerId, trip, request.selectedCharges);
+            Priced(session.ResellerId, trip, (request.selectedCharges ?? new string[0]).Sum(c => PriceOf(session.ResellerId, "charge", c, trip)));
             Trips.Add(trip);
             Touch(session, trip, "Added");
             return new addTripResponse { @return = trip };
@@ -562,7 +562,7 @@ namespace PelrimexServer
                 rest.status = NEW;
                 rest.driver = null;
                 rest.billingNotes = ("Undeliverable from trip " + trip.tripId + ": " + request.reason + "\n" + trip.billingNotes).Trim();
-                Trips.Add(Priced(session.ResellerId, rest, null));
+                Trips.Add(Priced(session.ResellerId, rest, 0));
                 Touch(session, rest, "Added");
             }
             return new updateTripWithUndeliverablesResponse();
@@ -592,11 +592,7 @@ namespace PelrimexServer
             foreach (string tripId in request.tripPelrimex ?? new string[0])
             {
                 remoteTripDetailed trip = TripOf(session, tripId);
-                float misc = trip.miscAmount;
-                Priced(session.ResellerId, trip, null).miscAmount = misc;
-                trip.totalAmount = (float)Math.Round(trip.deliveryAmount + trip.weightAmount + misc, 2);
-                trip.totalTaxAmount = (float)Math.Round(trip.totalAmount * TaxRate, 2);
-                Touch(session, trip, "Recalculated");
+                Touch(session, Priced(session.ResellerId, trip, trip.miscAmount), "Recalculated");
             }
             return new recalculateTripsResponse();
         }
