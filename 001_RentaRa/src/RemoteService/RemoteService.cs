@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using RemoteService.Constants;
-using RemoteService.Model;
-
 namespace RemoteService
 {
     /// <summary>
@@ -9,65 +5,6 @@ namespace RemoteService
     /// </summary>
     public interface IRemoteService
     {
-        User LogIn(string carrierId, string userName, string password);
-        string AuthTokenAsString();
-        void SetDebugServer(bool debugServer);
-
-        List<Account> GetAllAccounts(User user);
-        Account GetAccount(User user, string accountId);
-        Account GetResellerAccountForUser(User user);
-
-        Address GetAddressById(object primaryId, object addressId);
-        List<Address> GetAddresses(User user, string companyId);
-        void AddAddress(User user, string accountId, Address address);
-        List<AddressGroup> GetAddressGroups(User user, string companyId);
-        List<Address> GetAddressInGroup(User user, string companyId, string groupName);
-        void AddAddressToGroup(User user, string companyId, string groupName, List<string> addressPelrimex);
-        void RemoveAddressFromGroup(User user, string companyId, string groupName, List<string> addressPelrimex);
-        List<Address> GetAddressesCloseTo(User user, string companyId, string searchPattern);
-        void UpdateAddress(User user, string accountId, Address address);
-        void RemoveAddress(User user, string accountId, Address address);
-        Address GetAddressForAccount(User user, string accountId);
-
-        List<AuditTrail> GeAuditTrailForTrip(User user, string tripId);
-        bool UpdateClaim(string authToken, string[] tripPelrimex, string signature, int signatureHeight, int signatureWidth, string podName, System.DateTime pickupTime);
-        List<CustomTripCharge> GetAllChargesForReseller(User user);
-        bool UpdateDriverZone(User user, string newCurrentZone);
-        bool UpdateGps(User user, List<Gps> gpsPoints);
-        List<PackageValue> GetPackageValues(User user);
-        Dictionary<string, string> GetDevicePreferences(User user);
-        List<RemotePackageValue> GetRemotePackageValues(User user);
-        List<Role> GetRoles(User user);
-        Model.Routing.RouteSchedule GetRouteSchedule(User user, string companyId, string route);
-        List<ServiceLevel> GetServiceLevels(User user);
-
-        List<TripDetailed> GetTripsForDispatch(User user);
-        List<TripDetailed> GetTripsForDriverDetailed(User user, List<string> tripPelrimex);
-        List<TripSummary> GetTripsForDriverSummary(User user);
-        List<TripDetailed> GetTripsByDateAndStatus(User user, System.DateTime fromDate, System.DateTime toDate, Trips.STATUS fromStatus, Trips.STATUS toStatus);
-        List<TripDetailed> GetTripsByAccountDateAndStatus(User user, string account, System.DateTime fromDate, System.DateTime toDate, Trips.STATUS fromStatus, Trips.STATUS toStatus);
-        List<TripDetailed> GetTripsByDeliveryDateAndStatus(User user, System.DateTime fromDate, System.DateTime toDate, Trips.STATUS fromStatus, Trips.STATUS toStatus);
-        List<TripDetailed> GetTripsByAccountDeliveryDateAndStatus(User user, string account, System.DateTime fromDate, System.DateTime toDate, Trips.STATUS fromStatus, Trips.STATUS toStatus);
-        void RecalculateTrips(User user, string[] tripPelrimex);
-        void DeleteOriginalTrip(User user, TripDetailed trip);
-        bool UpdateTrip(User user, TripDetailed trip);
-        List<TripDetailed> UpdateTrips(User user, List<TripDetailed> trips);
-        bool UpdateConsolidatedTrip(User user, TripDetailed trip);
-        void UnPickupable(User user, TripDetailed trip, decimal quantityPickedUp);
-        bool PriorityPickupByBarcode(User user, string barcode, System.DateTime pickupTime);
-
-        bool UpdateUser(User user);
-        User GetUsersById(object primaryId, object secondaryId);
-        User GetUsersDetails(User user);
-        List<User> GetUsers(User user, bool getAll = false);
-        List<Zone> GetZones(User user);
-
-        void SignOut();
-        void ErrorLog(string errorMessage);
-        void AuditTrailNewOperation(string program, string text, string comment);
-        void AuditTrailModifyOperation(string program, string text, string comment);
-        void AuditTrailDeleteOperation(string program, string text, string comment);
-        void AuditTrailInformOperation(string program, string text, string comment);
     }
 
     /// <summary>
@@ -145,7 +82,6 @@ namespace RemoteService.Logging
                 Directory.CreateDirectory(logFileDir);
                 File.AppendAllText(Path.Combine(logFileDir, "remoteService_logfile_" + DateTime.Now.ToString("yyyyMMdd") + ".txt"), msg + Environment.NewLine);
             }
-            Console.WriteLine(msg);
         }
 
         public void Log(Exception e)

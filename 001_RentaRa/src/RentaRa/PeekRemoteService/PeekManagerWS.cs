@@ -8,9 +8,6 @@ namespace RentaRa.PeekRemoteService {
     [ServiceContract(Namespace="http://remote.server.id.com/", ConfigurationName="PeekRemoteService.PeekManagerWS")]
     public interface PeekManagerWS {
         [OperationContract(Action="", ReplyAction="*"), XmlSerializerFormat(SupportFaults=true)]
-        updateDriverLocationResponse1 updateDriverLocation(updateDriverLocationRequest request);
-
-        [OperationContract(Action="", ReplyAction="*"), XmlSerializerFormat(SupportFaults=true)]
         Task<updateDriverLocationResponse1> updateDriverLocationAsync(updateDriverLocationRequest request);
     }
 
@@ -47,28 +44,6 @@ namespace RentaRa.PeekRemoteService {
 
     public partial class PeekManagerWSClient : ClientBase<PeekManagerWS>, PeekManagerWS {
         public PeekManagerWSClient() {
-        }
-
-        public PeekManagerWSClient(string endpointConfigurationName) : base(endpointConfigurationName) {
-        }
-
-        public PeekManagerWSClient(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public PeekManagerWSClient(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public PeekManagerWSClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) {
-        }
-
-        updateDriverLocationResponse1 PeekManagerWS.updateDriverLocation(updateDriverLocationRequest request) {
-            return base.Channel.updateDriverLocation(request);
-        }
-
-        public updateDriverLocationResponse updateDriverLocation(updateDriverLocation updateDriverLocation1) {
-            updateDriverLocationRequest inValue = new updateDriverLocationRequest();
-            inValue.updateDriverLocation = updateDriverLocation1;
-            return ((PeekManagerWS)(this)).updateDriverLocation(inValue).updateDriverLocationResponse;
         }
 
         Task<updateDriverLocationResponse1> PeekManagerWS.updateDriverLocationAsync(updateDriverLocationRequest request) {
