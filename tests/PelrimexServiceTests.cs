@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using DravoFen;
 using PelrimexServer;
 using RemoteService.Constants;
@@ -33,6 +36,7 @@ namespace Tests
     /// Task), as the reseller's admin ACME/admin. LogIn sets the token every call sends, even where
     /// its own asynchronous call gives nothing under Mono, so the user is given as input.
     /// </summary>
+    [Collection("127.0.0.1:18080")]
     public class PelrimexServiceTests : IClassFixture<ServerFixture>
     {
         private readonly PelrimexService Service = new PelrimexService();
@@ -167,6 +171,34 @@ namespace Tests
             Service.RecalculateTrips(Admin, new[] { trip.tripId });
             remoteTripDetailed stored = Stored(trip.tripId);
             Assert.Equal((29f, 1.45f), (stored.totalAmount, stored.totalTaxAmount));   // RUSH: 25 + 2 a piece, 5 % tax
+        }
+    }
+
+    /// <summary>
+    /// On the configured address, in place of the stand-in: a listener that takes the connection and
+    /// never answers.
+    /// </summary>
+    [Collection("127.0.0.1:18080")]
+    public class OperationTimeoutTests
+    {
+        [Fact]
+        public void CallToAServerThatNeverAnswersGivesUpAfterTheTimeoutInSeconds()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 18080);
+            listener.Start();
+            int timeout = RemoteService.RemmoteService.OperationTimeoutInSeconds;
+            RemoteService.RemmoteService.OperationTimeoutInSeconds = 1;
+            try
+            {
+                var watch = Stopwatch.StartNew();
+                Assert.Throws<TimeoutException>(() => new EldaBex().findTripDetailed(new findTripDetailed { authToken = "ACME-admin-admin", tripId = "1" }));
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(20), watch.Elapsed.ToString());
+            }
+            finally
+            {
+                RemoteService.RemmoteService.OperationTimeoutInSeconds = timeout;
+                listener.Stop();
+            }
         }
     }
 }

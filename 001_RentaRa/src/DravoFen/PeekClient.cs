@@ -13,7 +13,7 @@ namespace DravoFen
         /// </summary>
         public PeekClient() : base()
         {
-            InnerChannel.OperationTimeout = TimeSpan.FromMinutes((double)RemmoteService.OperationTimeoutInSeconds);
+            InnerChannel.OperationTimeout = TimeSpan.FromSeconds((double)RemmoteService.OperationTimeoutInSeconds);
         }
         protected LogFile LogFile
         {
