@@ -58,23 +58,6 @@ namespace EvraVex
         /// </summary>
         public HamburgerContent HamburgerContent { get; set; }
 
-        private bool _ToolBarVisible = true;
-
-        /// <summary>
-        /// Shows or hides the toolbar content of every page tab; the tab headers stay.
-        /// </summary>
-        public bool ToolBarVisible
-        {
-            get => _ToolBarVisible;
-            set
-            {
-                _ToolBarVisible = value;
-                foreach (TabItem tab in TabBar.Items)
-                    if (tab.Content is UIElement toolBar)
-                        toolBar.Visibility = value ? Visibility.Visible : Visibility.Collapsed;
-            }
-        }
-
         internal void Border_MouseEnter(object sender, MouseEventArgs e)
         {
             if (sender is Control control)
@@ -115,7 +98,6 @@ namespace EvraVex
                     TabBar.Items.Add(menu[0]);
                 foreach (var tab in menu.Skip(1))
                     TabBar.Items.Add(tab);
-                ToolBarVisible = ToolBarVisible;
             }
             Frame.Navigate(page);
             TabBar.SelectedItem = TabBar.Items.OfType<TabItem>().FirstOrDefault(tab => tab.Tag == page);

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
-using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using EvraVex;
@@ -60,7 +59,10 @@ namespace LanriLio
         private readonly TripEditPage tripEditPage = new TripEditPage();
         private Updater updater;
 
-        public static MainWindow GetInstance() => instance;
+        public static MainWindow GetInstance()
+        {
+            return instance;
+        }
 
         public MainWindow()
         {
@@ -71,10 +73,8 @@ namespace LanriLio
                 Items =
                 {
                     new HamburgerItem { Header = "New dispatch board", OnClick = p => LoggedIn(OpenNewDispatchWindow) },
-                    new HamburgerItem { Header = "New drivers board", OnClick = p => LoggedIn(() => { OpenNewDriversWindow(FirstFreeNumber(Drivers.DRIVERS_WINDOW_BASE_NAME, driversWindows.Keys)); ReloadDriversWindows(); }) },
+                    new HamburgerItem { Header = "New drivers board", OnClick = p => LoggedIn(OpenNewDriversBoard) },
                     new HamburgerItem { Header = "Reports", OnClick = p => authToken == null ? loginPage : (Page)reportsPage },
-                    new HamburgerItem { Header = "Driver map", OnClick = p => LoggedIn(() => Util.OpenDriversMap(Model.Model.FindAccount(resellerId))) },
-                    new HamburgerItem { Header = "Show or hide the toolbar", OnClick = p => LoggedIn(() => UserSettings.SaveToolBarVisible(Presenter.ToolBarVisible = !Presenter.ToolBarVisible)) },
                     new HamburgerItem { Header = "Log out", OnClick = p => LoggedIn(LogOut) },
                 }
             };
@@ -87,16 +87,20 @@ namespace LanriLio
         private Page LoggedIn(System.Action job)
         {
             if (authToken == null)
+            {
                 return loginPage;
+            }
             job();
             return null;
         }
 
-        private static int FirstFreeNumber(string baseName, IEnumerable<string> names)
+        private static int FirstFreeNumber(string baseName, ICollection<string> names)
         {
             int n = 0;
             while (names.Contains(baseName + n))
+            {
                 n++;
+            }
             return n;
         }
 
@@ -110,54 +114,70 @@ namespace LanriLio
             remoteAccountValue account = Model.Model.GetResellerAccountForLogin(accountId, accountId, userName, userPassword);
             remoteUserValue user = account == null ? null : Model.Model.FindUserForLogin(accountId, userName, userPassword);
             if (user == null)
+            {
                 return false;
+            }
 
             authToken = accountId + "-" + userName + "-" + userPassword;
             resellerId = account.resellerId;
             userId = user.userId;
             password = userPassword;
-            settingsRootName = string.Concat((accountId + "_" + userName + "_").Select(c => char.IsLetterOrDigit(c) ? c : '_'));
-            string zoneId = Model.Model.GetTimeZonesForCountry(account.addressCountry ?? "")?.FirstOrDefault();
+            settingsRootName = "";
+            foreach (char c in accountId + "_" + userName + "_")
+            {
+                settingsRootName += char.IsLetterOrDigit(c) ? c : '_';
+            }
+            List<string> zoneIds = Model.Model.GetTimeZonesForCountry(account.addressCountry ?? "");
+            string zoneId = zoneIds != null && zoneIds.Count > 0 ? zoneIds[0] : null;
             resellersTimeZone = (zoneId == null ? null : DateTimeZoneProviders.Tzdb.GetZoneOrNull(zoneId)) ?? DateTimeZoneProviders.Tzdb.GetSystemDefault();
 
             Settings.Default.AccountId = accountId;
             Settings.Default.UserName = userName;
             Settings.Default.Save();
 
-            var (isMaximised, width, height) = UserSettings.GetMainWindowSize();
+            (bool isMaximised, double width, double height) = UserSettings.GetMainWindowSize();
             if (width > 0 && height > 0)
             {
                 Width = width;
                 Height = height;
             }
             WindowState = isMaximised ? WindowState.Maximized : WindowState.Normal;
-            Presenter.ToolBarVisible = UserSettings.IsToolBarVisible();
             reportsPage.LoadAccounts();
             Presenter.LoadProgram(reportsPage);
 
-            updater = new Updater(CurrentVersion.NUMBER, "dispatch", "LanriLioSetup.exe", (u, version) => Dispatcher.Invoke(() =>
+            // One updater for the program's life, made at the first login.
+            if (updater == null)
             {
-                if (MessageBox.Show(this, "Version " + version + " is ready. Install it now?", "Update", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                updater = new Updater(CurrentVersion.NUMBER, "dispatch", "LanriLioSetup.exe", (u, version) => Dispatcher.Invoke(() =>
                 {
-                    u.RunInstall();
-                    Close();
-                }
-            }), resellerId);
+                    if (MessageBox.Show(this, "Version " + version + " is ready. Install it now?", "Update", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                    {
+                        u.RunInstall();
+                        Close();
+                    }
+                }), resellerId);
+            }
             return true;
         }
 
         private void OpenNewDispatchWindow()
         {
             string name = Dispatch.DISPATCH_WINDOW_BASE_NAME + FirstFreeNumber(Dispatch.DISPATCH_WINDOW_BASE_NAME, dispatchWindows.Keys);
-            var window = new DispatchDialog(name);
+            DispatchDialog window = new DispatchDialog(name);
             dispatchWindows.Add(name, window);
             window.Show();
+        }
+
+        private void OpenNewDriversBoard()
+        {
+            OpenNewDriversWindow(FirstFreeNumber(Drivers.DRIVERS_WINDOW_BASE_NAME, driversWindows.Keys));
+            ReloadDriversWindows();
         }
 
         public void OpenNewDriversWindow(int windowNumber)
         {
             string name = Drivers.DRIVERS_WINDOW_BASE_NAME + windowNumber;
-            var window = new DriversWindow(name, windowNumber + 1);
+            DriversWindow window = new DriversWindow(name, windowNumber + 1);
             driversWindows[name] = window;
             window.Show();
         }
@@ -180,13 +200,17 @@ namespace LanriLio
         public void ReloadDriversWindows()
         {
             foreach (DriversWindow window in driversWindows.Values)
+            {
                 window.Reload();
+            }
         }
 
         public void DispatchWindowsApplyCollapseNotes()
         {
             foreach (DispatchDialog window in dispatchWindows.Values)
+            {
                 window.ApplyCollapseNotes();
+            }
         }
 
         public void ShowEditTab()
@@ -205,11 +229,17 @@ namespace LanriLio
         public void LogOut()
         {
             if (authToken == null)
+            {
                 return;
-            foreach (DispatchDialog window in dispatchWindows.Values.ToList())
+            }
+            foreach (DispatchDialog window in new List<DispatchDialog>(dispatchWindows.Values))
+            {
                 window.SaveAndClose(false);
-            foreach (DriversWindow window in driversWindows.Values.ToList())
+            }
+            foreach (DriversWindow window in new List<DriversWindow>(driversWindows.Values))
+            {
                 window.SaveAndClose(false);
+            }
             dispatchWindows.Clear();
             driversWindows.Clear();
             Model.Model.StopUpdateTrips();
@@ -222,7 +252,8 @@ namespace LanriLio
             authToken = resellerId = userId = password = settingsRootName = null;
             resellersTimeZone = null;
             tripEditPage.Trip = null;
-            Presenter.ToolBarVisible = true;
+            // The Reports tab stays in the bar; with no account its commands do nothing.
+            reportsPage.cbAccount.ItemsSource = null;
             Presenter.LoadProgram(loginPage);
         }
 

@@ -24,27 +24,45 @@ namespace LanriLio
             cbAccount.SelectedIndex = 0;
         }
 
-        private remoteAccountValue Account => (remoteAccountValue)cbAccount.SelectedItem;
+        private remoteAccountValue Account
+        {
+            get
+            {
+                return (remoteAccountValue)cbAccount.SelectedItem;
+            }
+        }
 
-        private string ResellerName => Model.Model.FindAccount(MainWindow.resellerId)?.companyName;
+        private string ResellerName
+        {
+            get
+            {
+                return Model.Model.FindAccount(MainWindow.resellerId)?.companyName;
+            }
+        }
 
         private void btnHistory_Click(object sender, RoutedEventArgs e)
         {
             if (Account != null)
+            {
                 new HistoryReportDialog(ResellerName, Account.accountId, Account, MainWindow.userId) { Owner = MainWindow.GetInstance() }.Show();
+            }
         }
 
         private void btnPickupManifest_Click(object sender, RoutedEventArgs e)
         {
             if (Account != null)
+            {
                 new PickupManifest(ResellerName, Account.accountId, Account, MainWindow.userId) { Owner = MainWindow.GetInstance() }.Show();
+            }
         }
 
         private void btnInvoices_Click(object sender, RoutedEventArgs e)
         {
             if (Account != null)
+            {
                 new InvoicesDialog(Model.Model.FindAccount(MainWindow.resellerId), MainWindow.BANNER_PATH + MainWindow.resellerId + ".png", Account,
                     MainWindow.userId, MainWindow.INVOICE_URL, MainWindow.SIGNATURE_URL) { Owner = MainWindow.GetInstance() }.Show();
+            }
         }
     }
 }

@@ -40,11 +40,14 @@ namespace LanriLio
             InitializeComponent();
             for (int i = 0; i < FIELDS.GetLength(0); i++)
             {
-                int row = i / 2, column = i % 2 * 2;
+                int row = i / 2;
+                int column = i % 2 * 2;
                 if (column == 0)
+                {
                     gridFields.RowDefinitions.Add(new RowDefinition());
-                var label = new Label { Content = FIELDS[i, 0] };
-                var box = new TextBox { Margin = new Thickness(2), IsReadOnly = FIELDS[i, 1] == "tripId" };
+                }
+                Label label = new Label { Content = FIELDS[i, 0] };
+                TextBox box = new TextBox { Margin = new Thickness(2), IsReadOnly = FIELDS[i, 1] == "tripId" };
                 box.SetBinding(TextBox.TextProperty, new Binding(FIELDS[i, 1]) { UpdateSourceTrigger = UpdateSourceTrigger.LostFocus });
                 Grid.SetRow(label, row);
                 Grid.SetColumn(label, column);
@@ -57,14 +60,22 @@ namespace LanriLio
 
         public remoteTripDetailed Trip
         {
-            get => (remoteTripDetailed)DataContext;
-            set => DataContext = value;
+            get
+            {
+                return (remoteTripDetailed)DataContext;
+            }
+            set
+            {
+                DataContext = value;
+            }
         }
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
             if (Trip != null && Model.Model.UpdateTrip(Trip) == null)
+            {
                 MessageBox.Show("The trip was not saved.", "Trip", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
         }
 
         private void btnEstimate_Click(object sender, RoutedEventArgs e)
@@ -72,21 +83,36 @@ namespace LanriLio
             remoteTripDetailed estimate = Trip == null ? null : Model.Model.CalculateTrip(Trip);
             if (estimate != null)
             {
-                var dialog = new EstimateDialog { Owner = MainWindow.GetInstance() };
+                EstimateDialog dialog = new EstimateDialog { Owner = MainWindow.GetInstance() };
                 dialog.SetEstimate(estimate);
                 dialog.ShowDialog();
             }
         }
 
+        /// <summary>
+        /// The boxes start from the trip; Close puts "Mail Drop" back in the trip, Cancel changes
+        /// nothing.
+        /// </summary>
         private void btnShippingOptions_Click(object sender, RoutedEventArgs e)
         {
-            new ShippingOptions(MainWindow.GetInstance()).ShowDialog();
+            if (Trip == null)
+            {
+                return;
+            }
+            ShippingOptions dialog = new ShippingOptions(MainWindow.GetInstance());
+            dialog.localOptions["Mail Drop"].IsChecked = Trip.mailDrop;
+            if (dialog.ShowDialog() == true)
+            {
+                Trip.mailDrop = dialog.localOptions["Mail Drop"].IsChecked == true;
+            }
         }
 
         private void btnPrintTrip_Click(object sender, RoutedEventArgs e)
         {
             if (Trip != null)
+            {
                 new PrintTripDialog(new List<remoteTripDetailed> { Trip }, MainWindow.userId, MainWindow.SIGNATURE_URL) { Owner = MainWindow.GetInstance() }.Show();
+            }
         }
 
         /// <summary>
@@ -95,18 +121,24 @@ namespace LanriLio
         private void btnPrintLabels_Click(object sender, RoutedEventArgs e)
         {
             if (Trip == null)
+            {
                 return;
-            var (printer, ok) = new EvraVex.SelectPrinterWindow.SelectPrinterWindow(new SelectPrinter()) { Owner = MainWindow.GetInstance() }
+            }
+            (PrinterInfo printer, bool ok) = new EvraVex.SelectPrinterWindow.SelectPrinterWindow(new SelectPrinter()) { Owner = MainWindow.GetInstance() }
                 .ShowDialog(Settings.Default.CurrentPrinter ?? "");
             if (!ok)
+            {
                 return;
+            }
             Settings.Default.CurrentPrinter = printer.Name;
             Settings.Default.Save();
             remoteAccountValue reseller = Model.Model.FindAccount(MainWindow.resellerId);
-            var report = new LocalReport { ReportEmbeddedResource = MainWindow.REPORT_BASE_NAME + ".Reports.Weighbill.rdlc" };
+            LocalReport report = new LocalReport { ReportEmbeddedResource = MainWindow.REPORT_BASE_NAME + ".Reports.Weighbill.rdlc" };
             report.DataSources.Add(new ReportDataSource { Name = "DataSet1", Value = new DataSets.WeighbillDetailsList(Trip, false, "", true, reseller?.companyName, reseller?.companyPhone) });
             if (!report.PrintToPrinter(printer.Name))
+            {
                 MessageBox.Show("The labels were not printed on " + printer.Name + ".", "Print labels", MessageBoxButton.OK, MessageBoxImage.Warning);
+            }
         }
     }
 }

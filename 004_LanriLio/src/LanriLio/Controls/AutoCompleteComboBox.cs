@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
@@ -22,7 +21,7 @@ namespace AutoCompleteComboBox.Controls
         public AutoCompleteComboBox()
         {
             Popup = new Popup { Child = Suggestions, PlacementTarget = autoTextBox, StaysOpen = false };
-            var grid = new Grid();
+            Grid grid = new Grid();
             grid.Children.Add(autoTextBox);
             grid.Children.Add(Popup);
             Content = grid;
@@ -30,9 +29,18 @@ namespace AutoCompleteComboBox.Controls
             autoTextBox.TextChanged += (sender, e) =>
             {
                 string text = autoTextBox.Text;
-                List<string> matches = string.IsNullOrEmpty(text) || ItemsSource == null ? new List<string>()
-                    : ItemsSource.Cast<object>().Select(item => item.ToString())
-                        .Where(item => item != text && item.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+                List<string> matches = new List<string>();
+                if (!string.IsNullOrEmpty(text) && ItemsSource != null)
+                {
+                    foreach (object item in ItemsSource)
+                    {
+                        string entry = item.ToString();
+                        if (entry != text && entry.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                        {
+                            matches.Add(entry);
+                        }
+                    }
+                }
                 Suggestions.ItemsSource = matches;
                 Popup.IsOpen = matches.Count > 0;
             };

@@ -71,7 +71,9 @@ namespace LanriLio.Dialogues
             // can find them. SaveAndClose and btnApplyFilters_Click remove the tag again.
             Model.Dispatch.AddDispatchWindowToTrips(this.windowName);
             dgTrips.ItemsSource = Model.Dispatch.GetTripsForWindow(windowName);
-            dgOrphanedTrips.ItemsSource = Model.Dispatch.GetOrphanedTrips();
+            // Every board shares the unmatched trips; each grid gets a view of its own, so the
+            // Unmatched filter of one board leaves the others as they are.
+            dgOrphanedTrips.ItemsSource = new ListCollectionView(Model.Dispatch.GetOrphanedTrips());
             SetUnmatchedLabel(dgOrphanedTrips.Items.Count);
 
             foreach (zoneValue zone in Model.Model.GetZonesSortedByZoneAbbrev())
@@ -653,7 +655,13 @@ namespace LanriLio.Dialogues
         /// The trips grid of the tab in view, Dispatch or Unmatched Trips, which is the tab every
         /// button, menu and drag of the grids comes from.
         /// </summary>
-        private DataGrid CurrentTripsGrid => tabControl.SelectedItem == tabItemUnmatchedTrips ? dgOrphanedTrips : dgTrips;
+        private DataGrid CurrentTripsGrid
+        {
+            get
+            {
+                return tabControl.SelectedItem == tabItemUnmatchedTrips ? dgOrphanedTrips : dgTrips;
+            }
+        }
 
         private void btnAssignDriver_Click(object sender, RoutedEventArgs e)
         {
@@ -738,9 +746,13 @@ namespace LanriLio.Dialogues
         {
             string filter = ((TextBox)sender).Text.Trim().ToLower();
             if (sender == tbOrphanedFilter)
-                CollectionViewSource.GetDefaultView(dgOrphanedTrips.ItemsSource).Filter = trip => filter.Length == 0 || Model.Dispatch.DoesTripMatchAdhocFilter((remoteTripDetailed)trip, filter);
+            {
+                ((ICollectionView)dgOrphanedTrips.ItemsSource).Filter = trip => filter.Length == 0 || Model.Dispatch.DoesTripMatchAdhocFilter((remoteTripDetailed)trip, filter);
+            }
             else
+            {
                 Model.Dispatch.ApplyAdhocFilter(windowName, filter);
+            }
         }
 
         private void tbFilter_LostFocus(object sender, RoutedEventArgs e)

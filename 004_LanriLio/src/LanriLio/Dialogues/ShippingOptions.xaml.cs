@@ -11,7 +11,7 @@ namespace LanriLio.Dialogues
     public partial class ShippingOptions : Window
     {
         MainWindow mainWindow;
-        private Dictionary<string, CheckBox> localOptions = new Dictionary<string, CheckBox>();
+        internal Dictionary<string, CheckBox> localOptions = new Dictionary<string, CheckBox>();
         public ShippingOptions(MainWindow _mainWindow)
         {
             this.mainWindow = _mainWindow;
@@ -44,7 +44,8 @@ namespace LanriLio.Dialogues
 
         private void BtnClose_Click(object sender, RoutedEventArgs e)
         {
-            this.Close();
+            // Closes the dialog; the caller then takes the options from the boxes.
+            this.DialogResult = true;
         }
     }
 }

@@ -1207,6 +1207,8 @@ namespace LanriLio.Model
                         trips.Remove(rtd);
                     }
                 }
+                // and from the unmatched trips
+                orphanedTrips.Remove(rtd);
             }
         }
 
@@ -1242,6 +1244,8 @@ namespace LanriLio.Model
                         trips.Remove(rtd);
                     }
                 }
+                // and from the unmatched trips
+                orphanedTrips.Remove(rtd);
             }
         }
 
@@ -1268,7 +1272,17 @@ namespace LanriLio.Model
                     }
                 }
                 // An unmatched trip dragged onto a drivers board is found among the orphans.
-                result = result ?? System.Linq.Enumerable.FirstOrDefault(orphanedTrips, rtd => rtd.tripId == tripId);
+                if (result == null)
+                {
+                    foreach (remoteTripDetailed rtd in orphanedTrips)
+                    {
+                        if (rtd.tripId == tripId)
+                        {
+                            result = rtd;
+                            break;
+                        }
+                    }
+                }
             }
             return result;
         }
