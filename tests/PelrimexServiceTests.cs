@@ -174,6 +174,16 @@ namespace Tests
         }
     }
 
+    public class FixTime7Tests
+    {
+        [Fact]
+        public void AnUnsetTimeStaysUnset()
+        {
+            // The offset would take the minimum time out of range wherever it is negative, as in UTC.
+            Assert.True(PelrimexService.FixTime7(DateTime.MinValue) < new DateTime(1900, 1, 1));
+        }
+    }
+
     /// <summary>
     /// On the configured address, in place of the stand-in: a listener that takes the connection and
     /// never answers.

@@ -97,9 +97,15 @@ namespace SydeLor
 
             System.Threading.Tasks.Task.Run(() =>
             {
-                CheckForUpdate(onUpdateAvailable);
+                // Once an update is downloaded and the user told, there is nothing more to poll for.
+                var updateFound = false;
+                CheckForUpdate((Updater updater, uint version) =>
+                {
+                    updateFound = true;
+                    onUpdateAvailable(updater, version);
+                });
 
-                if (pollingintervalInMinutes > 0)
+                if (pollingintervalInMinutes > 0 && !updateFound)
                 {
                     CheckForUpdateTimer = new System.Timers.Timer()
                     {

@@ -973,7 +973,9 @@ namespace DravoFen
             }
             catch
             {
-                return FixTime7(DateTime.Now); // Using a 7 hour adjustment in hours
+                // An unset (minimum or maximum) time that the offset would push out of range
+                // stays as it is.
+                return t;
             }
         }
         public List<TripDetailed> GetTripsForDriverDetailed(RemoteService.Model.User user, List<string> tripPelrimex)

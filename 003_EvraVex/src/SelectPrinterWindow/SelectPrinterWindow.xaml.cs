@@ -28,8 +28,8 @@ namespace EvraVex.SelectPrinterWindow
         }
 
         /// <summary>
-        /// Compares the untrimmed name, so a name passed with surrounding spaces leaves no entry
-        /// preselected and OK returns the placeholder unless the user picks one.
+        /// Compares the trimmed name, so a name passed with surrounding spaces still preselects its
+        /// printer.
         /// </summary>
         public (PrinterInfo Printer, bool Selected) ShowDialog(string currentPrinterName)
         {
@@ -37,7 +37,7 @@ namespace EvraVex.SelectPrinterWindow
             AvailablePrinters = new ObservableCollection<SelectedPrinter>(
                 MyOwner.AvailablePrinters.Select(P => new SelectedPrinter(P, CurrentPrinterName)));
             foreach (var C in AvailablePrinters)
-                if (C.Name == currentPrinterName)
+                if (C.Name == CurrentPrinterName)
                 {
                     C.Selected = true;
                     CurrentPrinter = C;

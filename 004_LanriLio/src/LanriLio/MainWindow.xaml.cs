@@ -45,7 +45,6 @@ namespace LanriLio
         public static string authToken;
         public static string resellerId;
         public static string userId;
-        public static string password;
         public static string settingsRootName;
         public static DateTimeZone resellersTimeZone;
 
@@ -121,7 +120,6 @@ namespace LanriLio
             authToken = accountId + "-" + userName + "-" + userPassword;
             resellerId = account.resellerId;
             userId = user.userId;
-            password = userPassword;
             settingsRootName = "";
             foreach (char c in accountId + "_" + userName + "_")
             {
@@ -249,7 +247,7 @@ namespace LanriLio
             UserSettings.SaveMainWindowSize(WindowState == WindowState.Maximized, RestoreBounds.Width, RestoreBounds.Height);
             UserSettings.SaveUserSettings();
             ((App)Application.Current).WindowPlace.Save();
-            authToken = resellerId = userId = password = settingsRootName = null;
+            authToken = resellerId = userId = settingsRootName = null;
             resellersTimeZone = null;
             tripEditPage.Trip = null;
             // The Reports tab stays in the bar; with no account its commands do nothing.

@@ -54,7 +54,7 @@ namespace LanriLio
         }
 
         /// <summary>
-        /// A null state is stored as an empty string.
+        /// A null state is stored as false, so IsCollapseNotes can always parse it.
         /// </summary>
         public static void SaveCollapseNotes(bool? state)
         {
@@ -62,11 +62,11 @@ namespace LanriLio
 
             if (!settings.ContainsKey(COLLAPSENOTES))
             {
-                settings.Add(COLLAPSENOTES, state + "");
+                settings.Add(COLLAPSENOTES, (state == true) + "");
             }
             else
             {
-                settings[COLLAPSENOTES] = state + "";
+                settings[COLLAPSENOTES] = (state == true) + "";
             }
         }
 

@@ -69,73 +69,82 @@ namespace LanriLio
 			csvFileName = Path.GetTempPath() + Guid.NewGuid().ToString() + ".csv";
 			Util.LogFile("Exporting selected trips to " + csvFileName);
 			StreamWriter streamWriter = new StreamWriter(csvFileName);
-			CsvWriter csvWriter = new CsvWriter(streamWriter);
-
-			List<string> headers = CreateCsvHeaderForTrips(isAllAccounts);
-
-			foreach (string header in headers)
+			// The writer is closed even when a field fails, and the temporary file goes once read.
+			try
 			{
-				csvWriter.WriteField(header, true);
-			}
-			csvWriter.NextRecord();
+				CsvWriter csvWriter = new CsvWriter(streamWriter);
 
-			foreach (var trip in trips)
-			{
-				if (isAllAccounts)
+				List<string> headers = CreateCsvHeaderForTrips(isAllAccounts);
+
+				foreach (string header in headers)
 				{
-					csvWriter.WriteField(trip.accountId);
-					string accountName = String.Empty;
-					if (LanriLio.Model.Model.dictionaryAccounts.ContainsKey(trip.accountId))
-					{
-						accountName = LanriLio.Model.Model.dictionaryAccounts[trip.accountId].companyName;
-					}
-					csvWriter.WriteField(accountName);
+					csvWriter.WriteField(header, true);
 				}
-				csvWriter.WriteField(trip.tripId);
-				csvWriter.WriteField(trip.callTime);
-				csvWriter.WriteField(trip.caller);
-				csvWriter.WriteField(trip.callerPhone);
-				csvWriter.WriteField(trip.callerEmail);
-				csvWriter.WriteField(trip.readyTime);
-				csvWriter.WriteField(trip.deadlineTime);
-				csvWriter.WriteField(trip.pickupCompany);
-				csvWriter.WriteField(trip.pickupSuite);
-				csvWriter.WriteField(trip.pickupStreet);
-				csvWriter.WriteField(trip.pickupCity);
-				csvWriter.WriteField(trip.pickupProvince);
-				csvWriter.WriteField(trip.pickupCountry);
-				csvWriter.WriteField(trip.pickupPc);
-				csvWriter.WriteField(trip.pickupContact);
-				csvWriter.WriteField(trip.pickupPhone);
-				csvWriter.WriteField(trip.pickupEmail);
-				csvWriter.WriteField(trip.pickupNotes);
-				csvWriter.WriteField(trip.deliveryCompany);
-				csvWriter.WriteField(trip.deliverySuite);
-				csvWriter.WriteField(trip.deliveryStreet);
-				csvWriter.WriteField(trip.deliveryCity);
-				csvWriter.WriteField(trip.deliveryProvince);
-				csvWriter.WriteField(trip.deliveryCountry);
-				csvWriter.WriteField(trip.deliveryPc);
-				csvWriter.WriteField(trip.deliveryContact);
-				csvWriter.WriteField(trip.deliveryPhone);
-				csvWriter.WriteField(trip.deliveryEmail);
-				csvWriter.WriteField(trip.deliveryNotes);
-				csvWriter.WriteField(trip.pieces);
-				csvWriter.WriteField(trip.weight);
-				csvWriter.WriteField(trip.packageType);
-				csvWriter.WriteField(trip.serviceLevel);
-				csvWriter.WriteField(trip.clientReference);
-				csvWriter.WriteField(trip.pickupTime);
-				csvWriter.WriteField(trip.deliveredTime);
-				csvWriter.WriteField(new StatusToStringConverter().Convert(trip.status, null, null, null));
-				csvWriter.WriteField(trip.driver);
-				csvWriter.WriteField(trip.podName);
 				csvWriter.NextRecord();
-			}
-			streamWriter.Flush();
-			streamWriter.Close();
 
-			return ReadFile(csvFileName);
+				foreach (var trip in trips)
+				{
+					if (isAllAccounts)
+					{
+						csvWriter.WriteField(trip.accountId);
+						string accountName = String.Empty;
+						if (LanriLio.Model.Model.dictionaryAccounts.ContainsKey(trip.accountId))
+						{
+							accountName = LanriLio.Model.Model.dictionaryAccounts[trip.accountId].companyName;
+						}
+						csvWriter.WriteField(accountName);
+					}
+					csvWriter.WriteField(trip.tripId);
+					csvWriter.WriteField(trip.callTime);
+					csvWriter.WriteField(trip.caller);
+					csvWriter.WriteField(trip.callerPhone);
+					csvWriter.WriteField(trip.callerEmail);
+					csvWriter.WriteField(trip.readyTime);
+					csvWriter.WriteField(trip.deadlineTime);
+					csvWriter.WriteField(trip.pickupCompany);
+					csvWriter.WriteField(trip.pickupSuite);
+					csvWriter.WriteField(trip.pickupStreet);
+					csvWriter.WriteField(trip.pickupCity);
+					csvWriter.WriteField(trip.pickupProvince);
+					csvWriter.WriteField(trip.pickupCountry);
+					csvWriter.WriteField(trip.pickupPc);
+					csvWriter.WriteField(trip.pickupContact);
+					csvWriter.WriteField(trip.pickupPhone);
+					csvWriter.WriteField(trip.pickupEmail);
+					csvWriter.WriteField(trip.pickupNotes);
+					csvWriter.WriteField(trip.deliveryCompany);
+					csvWriter.WriteField(trip.deliverySuite);
+					csvWriter.WriteField(trip.deliveryStreet);
+					csvWriter.WriteField(trip.deliveryCity);
+					csvWriter.WriteField(trip.deliveryProvince);
+					csvWriter.WriteField(trip.deliveryCountry);
+					csvWriter.WriteField(trip.deliveryPc);
+					csvWriter.WriteField(trip.deliveryContact);
+					csvWriter.WriteField(trip.deliveryPhone);
+					csvWriter.WriteField(trip.deliveryEmail);
+					csvWriter.WriteField(trip.deliveryNotes);
+					csvWriter.WriteField(trip.pieces);
+					csvWriter.WriteField(trip.weight);
+					csvWriter.WriteField(trip.packageType);
+					csvWriter.WriteField(trip.serviceLevel);
+					csvWriter.WriteField(trip.clientReference);
+					csvWriter.WriteField(trip.pickupTime);
+					csvWriter.WriteField(trip.deliveredTime);
+					csvWriter.WriteField(new StatusToStringConverter().Convert(trip.status, null, null, null));
+					csvWriter.WriteField(trip.driver);
+					csvWriter.WriteField(trip.podName);
+					csvWriter.NextRecord();
+				}
+				streamWriter.Flush();
+			}
+			finally
+			{
+				streamWriter.Close();
+			}
+
+			string csv = ReadFile(csvFileName);
+			File.Delete(csvFileName);
+			return csv;
 		}
 
 		public static List<string> CreateCsvHeaderForTrips(bool isAllAccounts)
@@ -203,68 +212,75 @@ namespace LanriLio
 			fileName = exportDirectory + fileName;
 			Util.LogFile("Exporting selected trips to " + fileName);
 			StreamWriter streamWriter = new StreamWriter(fileName);
-			CsvWriter csvWriter = new CsvWriter(streamWriter);
-
-			List<string> headers = CreateCsvHeaderForTripsExportToAccounting();
-
-			foreach (string header in headers)
+			// The writer is closed even when a field fails.
+			try
 			{
-				csvWriter.WriteField(header, true);
-			}
-			csvWriter.NextRecord();
+				CsvWriter csvWriter = new CsvWriter(streamWriter);
 
-			foreach (var trip in trips)
-			{
-				csvWriter.WriteField(trip.accountId);
-				string accountName = String.Empty;
-				if (LanriLio.Model.Model.dictionaryAccounts.ContainsKey(trip.accountId))
+				List<string> headers = CreateCsvHeaderForTripsExportToAccounting();
+
+				foreach (string header in headers)
 				{
-					accountName = LanriLio.Model.Model.dictionaryAccounts[trip.accountId].companyName;
+					csvWriter.WriteField(header, true);
 				}
-				csvWriter.WriteField(accountName);
-				csvWriter.WriteField(trip.tripId);
-				csvWriter.WriteField(trip.callTime);
-				csvWriter.WriteField(trip.caller);
-				csvWriter.WriteField(trip.callerPhone);
-				csvWriter.WriteField(trip.callerEmail);
-				csvWriter.WriteField(trip.readyTime);
-				csvWriter.WriteField(trip.deadlineTime);
-				csvWriter.WriteField(trip.pickupCompany);
-				csvWriter.WriteField(trip.pickupSuite);
-				csvWriter.WriteField(trip.pickupStreet);
-				csvWriter.WriteField(trip.pickupCity);
-				csvWriter.WriteField(trip.pickupProvince);
-				csvWriter.WriteField(trip.pickupCountry);
-				csvWriter.WriteField(trip.pickupPc);
-				csvWriter.WriteField(trip.pickupContact);
-				csvWriter.WriteField(trip.pickupPhone);
-				csvWriter.WriteField(trip.pickupEmail);
-				csvWriter.WriteField(trip.pickupNotes);
-				csvWriter.WriteField(trip.deliveryCompany);
-				csvWriter.WriteField(trip.deliverySuite);
-				csvWriter.WriteField(trip.deliveryStreet);
-				csvWriter.WriteField(trip.deliveryCity);
-				csvWriter.WriteField(trip.deliveryProvince);
-				csvWriter.WriteField(trip.deliveryCountry);
-				csvWriter.WriteField(trip.deliveryPc);
-				csvWriter.WriteField(trip.deliveryContact);
-				csvWriter.WriteField(trip.deliveryPhone);
-				csvWriter.WriteField(trip.deliveryEmail);
-				csvWriter.WriteField(trip.deliveryNotes);
-				csvWriter.WriteField(trip.pieces);
-				csvWriter.WriteField(trip.weight);
-				csvWriter.WriteField(trip.packageType);
-				csvWriter.WriteField(trip.serviceLevel);
-				csvWriter.WriteField(trip.clientReference);
-				csvWriter.WriteField(trip.pickupTime);
-				csvWriter.WriteField(trip.deliveredTime);
-				csvWriter.WriteField(new StatusToStringConverter().Convert(trip.status, null, null, null));
-				csvWriter.WriteField(trip.driver);
-				csvWriter.WriteField(trip.podName);
 				csvWriter.NextRecord();
+
+				foreach (var trip in trips)
+				{
+					csvWriter.WriteField(trip.accountId);
+					string accountName = String.Empty;
+					if (LanriLio.Model.Model.dictionaryAccounts.ContainsKey(trip.accountId))
+					{
+						accountName = LanriLio.Model.Model.dictionaryAccounts[trip.accountId].companyName;
+					}
+					csvWriter.WriteField(accountName);
+					csvWriter.WriteField(trip.tripId);
+					csvWriter.WriteField(trip.callTime);
+					csvWriter.WriteField(trip.caller);
+					csvWriter.WriteField(trip.callerPhone);
+					csvWriter.WriteField(trip.callerEmail);
+					csvWriter.WriteField(trip.readyTime);
+					csvWriter.WriteField(trip.deadlineTime);
+					csvWriter.WriteField(trip.pickupCompany);
+					csvWriter.WriteField(trip.pickupSuite);
+					csvWriter.WriteField(trip.pickupStreet);
+					csvWriter.WriteField(trip.pickupCity);
+					csvWriter.WriteField(trip.pickupProvince);
+					csvWriter.WriteField(trip.pickupCountry);
+					csvWriter.WriteField(trip.pickupPc);
+					csvWriter.WriteField(trip.pickupContact);
+					csvWriter.WriteField(trip.pickupPhone);
+					csvWriter.WriteField(trip.pickupEmail);
+					csvWriter.WriteField(trip.pickupNotes);
+					csvWriter.WriteField(trip.deliveryCompany);
+					csvWriter.WriteField(trip.deliverySuite);
+					csvWriter.WriteField(trip.deliveryStreet);
+					csvWriter.WriteField(trip.deliveryCity);
+					csvWriter.WriteField(trip.deliveryProvince);
+					csvWriter.WriteField(trip.deliveryCountry);
+					csvWriter.WriteField(trip.deliveryPc);
+					csvWriter.WriteField(trip.deliveryContact);
+					csvWriter.WriteField(trip.deliveryPhone);
+					csvWriter.WriteField(trip.deliveryEmail);
+					csvWriter.WriteField(trip.deliveryNotes);
+					csvWriter.WriteField(trip.pieces);
+					csvWriter.WriteField(trip.weight);
+					csvWriter.WriteField(trip.packageType);
+					csvWriter.WriteField(trip.serviceLevel);
+					csvWriter.WriteField(trip.clientReference);
+					csvWriter.WriteField(trip.pickupTime);
+					csvWriter.WriteField(trip.deliveredTime);
+					csvWriter.WriteField(new StatusToStringConverter().Convert(trip.status, null, null, null));
+					csvWriter.WriteField(trip.driver);
+					csvWriter.WriteField(trip.podName);
+					csvWriter.NextRecord();
+				}
+				streamWriter.Flush();
 			}
-			streamWriter.Flush();
-			streamWriter.Close();
+			finally
+			{
+				streamWriter.Close();
+			}
 
 			Util.LogFile("Finished exporting selected trips to " + fileName);
 		}
@@ -343,7 +359,7 @@ namespace LanriLio
 				openFileDialog.FileName = fileName;
 			}
 			openFileDialog.DefaultExt = ".jpg";
-			openFileDialog.Filter = "JPG Files (*.jpg)|*.jpg|PNG Files (*.png)|*.png|JPEG Files (*.jepg)|*.jpg|GIF Files (*.gif)|*.gif|All Files (*.*)|*.*";
+			openFileDialog.Filter = "JPG Files (*.jpg)|*.jpg|PNG Files (*.png)|*.png|JPEG Files (*.jpeg)|*.jpeg|GIF Files (*.gif)|*.gif|All Files (*.*)|*.*";
 
 			if (openFileDialog.ShowDialog() == true)
 			{
@@ -646,13 +662,15 @@ namespace LanriLio
 			}
 			else if (reseller.isPeekAccount)
 			{
-				mapUrl = "http://tracker.example/tracker/tracker/login.jsp?carrierId=" + MainWindow.resellerId + "&user=" + MainWindow.userId + "&pass=" + MainWindow.password + "&pelrimex=true&directoToMap=true";
+				mapUrl = "http://tracker.example/tracker/tracker/login.jsp?carrierId=" + MainWindow.resellerId + "&user=" + MainWindow.userId + "&pelrimex=true&directoToMap=true";
 			}
 			else
 			{
-				mapUrl = "http://reports.example:8080/tracker/tracker/login.jsp?carrierId=" + MainWindow.resellerId + "&user=" + MainWindow.userId + "&pass=" + MainWindow.password + "&pelrimex=true&directoToMap=true";
+				mapUrl = "http://reports.example:8080/tracker/tracker/login.jsp?carrierId=" + MainWindow.resellerId + "&user=" + MainWindow.userId + "&pelrimex=true&directoToMap=true";
 			}
-			LogFile("Opening mapUrl: " + mapUrl.Replace("&pass=" + MainWindow.password, "&pass=***"));
+			// The password stays out of the address, which the browser keeps in its history; the
+			// tracker's login page asks for it.
+			LogFile("Opening mapUrl: " + mapUrl);
 			System.Diagnostics.Process.Start(mapUrl);
 		}
 

@@ -144,7 +144,7 @@ namespace Reporting
         {
             get
             {
-                return "Print Time: " + DateTime.Now.Hour + ":"+ DateTime.Now.Minute;
+                return "Print Time: " + DateTime.Now.ToString("H:mm");
             }
         }
 

@@ -137,7 +137,7 @@ namespace LanriLio.Dialogues
 
         /// <summary>
         /// The removeFromMainWindow argument decides whether the main window is told to drop this
-        /// window. False only marks the field, so the Closing handler will not run this method a
+        /// window. Either way it marks the field, so the Closing handler will not run this method a
         /// second time.
         /// </summary>
         public void SaveAndClose(bool removeFromMainWindow)
@@ -152,6 +152,7 @@ namespace LanriLio.Dialogues
             {
                 MainWindow mainWindow = MainWindow.GetInstance();
                 mainWindow.RemoveDispatchWindow(windowName);
+                this.removeFromMainWindow = true;
             }
             else
             {

@@ -216,9 +216,9 @@ namespace LanriLio.Dialogues
         }
 
         /// <summary>
-        /// removeFromMainWindow stays null unless SaveAndClose(false) ran. That makes a close from
-        /// the title bar also unregister the window, while a close started by SaveAndClose(false)
-        /// does not repeat the work.
+        /// removeFromMainWindow stays null until SaveAndClose ran. That makes a close from the
+        /// title bar also unregister the window, while a close started by SaveAndClose does not
+        /// repeat the work.
         /// </summary>
         private void Window_Closing(object sender, CancelEventArgs e)
         {
@@ -230,8 +230,7 @@ namespace LanriLio.Dialogues
 
         /// <summary>
         /// The window place is saved first so that the position is stored even if closing fails.
-        /// With removeFromMainWindow false, the flag is set before Close so that Window_Closing
-        /// skips a second SaveAndClose.
+        /// The flag is set before Close so that Window_Closing skips a second SaveAndClose.
         /// </summary>
         public void SaveAndClose(bool removeFromMainWindow)
         {
@@ -243,6 +242,7 @@ namespace LanriLio.Dialogues
             if (removeFromMainWindow)
             {
                 MainWindow.GetInstance().RemoveDriversWindow(windowName);
+                this.removeFromMainWindow = true;
             }
             else
             {
@@ -1017,12 +1017,11 @@ namespace LanriLio.Dialogues
 
             DriversWindowTrip target = null;
 
-            // Rows come one per driver header followed by that driver's trips, so a drop at or
-            // past the last row index is pulled back to Count - 2. With 10 rows, a drop on index 9
-            // or beyond is treated as index 8. This assumes at least two rows are present.
-            if (index >= dgDriversTrips.Items.Count - 1)
+            // Rows come one per driver header followed by that driver's trips. A drop past the
+            // last row is pulled back to the last row; a drop on the last row stays there.
+            if (index > dgDriversTrips.Items.Count - 1)
             {
-                index = dgDriversTrips.Items.Count - 2;
+                index = dgDriversTrips.Items.Count - 1;
             }
 
             target = (DriversWindowTrip)dgDriversTrips.Items.GetItemAt(index);
@@ -1100,10 +1099,11 @@ namespace LanriLio.Dialogues
                         DriversWindowTrip target = null;
 
                         // This clamp is inside the per-trip loop and writes back to index. A later
-                        // trip in the same drag starts from the already clamped value.
-                        if (index >= dgDriversTrips.Items.Count - 1)
+                        // trip in the same drag starts from the already clamped value; a drop on the
+                        // last row stays there.
+                        if (index > dgDriversTrips.Items.Count - 1)
                         {
-                            index = dgDriversTrips.Items.Count - 2;
+                            index = dgDriversTrips.Items.Count - 1;
                         }
 
                         target = (DriversWindowTrip)dgDriversTrips.Items.GetItemAt(index);

@@ -43,8 +43,7 @@ namespace LanriLio.Dialogues {
         // SortedDictionary. LoadTrips maps the chosen name back to its account through
         // dictAccountsByCompanyName.
         cbSelectAccount.ItemsSource = dictAccountsByCompanyName.Keys;
-        // With no accounts, nothing is selected and LoadTrips would index the dictionary with a
-        // null name.
+        // With no accounts, nothing is selected and LoadTrips does nothing.
         cbSelectAccount.SelectedIndex = 0;
       }
     }
@@ -53,7 +52,12 @@ namespace LanriLio.Dialogues {
 
     // summary report
     void btnSummary_Click(object sender, RoutedEventArgs e) {
-      // The pickers' Value is nullable, so clearing either picker makes .Value throw here.
+      // The pickers' Value is nullable: a cleared picker is reported, not searched.
+      if (datePickerSearchFrom.Value == null || datePickerSearchTo.Value == null) {
+        MessageBox.Show(Util.FindStringResource("DialoguesHistorySelectDates"), Util.FindStringResource("DialoguesHistorySelectDatesTitle"),
+                        MessageBoxButton.OK, MessageBoxImage.Information);
+        return;
+      }
       DateTime from = datePickerSearchFrom.Value.Value;
       DateTime to = datePickerSearchTo.Value.Value;
       
@@ -110,6 +114,7 @@ namespace LanriLio.Dialogues {
       }
       catch (Exception ex) {
         Util.LogFile("Exception: Message: " + ex.Message + ", " + ex.StackTrace);
+        MessageBox.Show(ex.Message, Util.FindStringResource("DialoguesHistoryPrintFailedTitle"), MessageBoxButton.OK, MessageBoxImage.Error);
       }
     }
 
@@ -125,6 +130,9 @@ namespace LanriLio.Dialogues {
       string selectedAccountId = string.Empty;
       if (!all) {
         string accName = (string)cbSelectAccount.SelectedItem;
+        if (accName == null) {
+          return;
+        }
         selectedAccountId = dictAccountsByCompanyName[accName].accountId;
       }
 
@@ -195,6 +203,9 @@ namespace LanriLio.Dialogues {
         }
         catch (Exception ex) {
           Util.LogFile("ERROR: Trying to generate report: " + ex);
+          // The viewer was reset, so nothing is left to print.
+          btnPrint.IsEnabled = false;
+          MessageBox.Show(ex.Message, Util.FindStringResource("DialoguesHistoryReportFailedTitle"), MessageBoxButton.OK, MessageBoxImage.Error);
         }
       } else {
         MessageBox.Show(Util.FindStringResource("DialoguesHistoryNoTripsFound"), Util.FindStringResource("DialoguesHistoryNoTripsFoundTitle"), 

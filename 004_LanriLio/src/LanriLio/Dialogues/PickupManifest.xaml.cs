@@ -44,8 +44,12 @@ namespace LanriLio.Dialogues
 
         private void btnSummary_Click(object sender, RoutedEventArgs e)
         {
-            // The casts need both pickers to hold a value. A cleared picker leaves Value null and
-            // the cast throws.
+            // The casts need both pickers to hold a value, so a cleared picker is reported instead.
+            if (this.datePickerSearchFrom.Value == null || this.datePickerSearchTo.Value == null)
+            {
+                MessageBox.Show("Pick both a from and a to date", "No dates", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                return;
+            }
             DateTime from = (DateTime)this.datePickerSearchFrom.Value;
             DateTime to = (DateTime)this.datePickerSearchTo.Value;
 
@@ -154,7 +158,7 @@ namespace LanriLio.Dialogues
                 Manifestrep.DataSources.Add(Manifestdatasource1);
                 Manifestrep.DataSources.Add(Manifestdatasource2);
 
-                // A render failure is only logged, and Print then stays as it was.
+                // A render failure leaves the viewer reset, so Print is turned off and the user told.
                 try
                 {
                     this.ManifestViewer.RefreshReport();
@@ -163,6 +167,8 @@ namespace LanriLio.Dialogues
                 catch (Exception ex)
                 {
                     Util.LogFile("ERROR: Trying to generate report: " + ex);
+                    this.btnPrint.IsEnabled = false;
+                    MessageBox.Show(ex.Message, "Report failed", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }
             else
@@ -220,12 +226,12 @@ namespace LanriLio.Dialogues
 
             try
             {
-                // Print failures are logged, not shown.
                 this.ManifestViewer.PrintDialog();
             }
             catch (Exception ex)
             {
                 Util.LogFile("Exception: Message: " + ex.Message + ", " + ex.StackTrace);
+                MessageBox.Show(ex.Message, "Print failed", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
     }

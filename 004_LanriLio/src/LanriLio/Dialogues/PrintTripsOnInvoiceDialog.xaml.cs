@@ -72,6 +72,7 @@ namespace LanriLio.Dialogues
             catch (Exception ex)
             {
                 Util.LogFile("Exception: Message: " + ex.Message + ", " + ex.StackTrace);
+                MessageBox.Show(ex.Message, "Print failed", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
     }

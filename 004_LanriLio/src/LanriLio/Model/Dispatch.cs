@@ -289,6 +289,15 @@ namespace LanriLio.Model
                                     dictionaryTrips[windowName].Add(rtd);
                                 }
                             }
+                            // a trip that no longer matches the filters leaves the window
+                            else
+                            {
+                                remoteTripDetailed shown = GetTrip(rtd.tripId, windowName);
+                                if (shown != null)
+                                {
+                                    dictionaryTrips[windowName].Remove(shown);
+                                }
+                            }
                         }
                         // while we're checking for dispatchedness - remember any that are already dispatched
                         // so we can delete them in a minute
@@ -673,9 +682,8 @@ namespace LanriLio.Model
                             RemoveTripFromMasterListAndBoards(rtd.tripId);
                         }
                     }
-                    // Only the trips from this update are matched against each board, so boards
-                    // gain new trips here but never lose existing ones except through
-                    // RemoveTripFromMasterListAndBoards.
+                    // Only the trips from this update are matched against each board: a board
+                    // gains those that match its filters and loses those that no longer do.
                     foreach (String windowName in dictionaryTrips.Keys)
                     {
                         ApplyFiltersToTripsForWindow(windowName, tripsToMatch.ToArray());
@@ -694,11 +702,10 @@ namespace LanriLio.Model
                                 bool matchesAnyAdhocFilter = false;
                                 // A trip hidden from every board by saved filters is still kept
                                 // off the orphan list if any board's quick search text appears in
-                                // it, including windows whose quick search is now empty, since an
-                                // empty string is found in any non-null field.
+                                // it. An empty quick search narrows nothing, so it is skipped.
                                 foreach (String f in dictionaryAdhocFilters.Values)
                                 {
-                                    if (DoesTripMatchAdhocFilter(rtd, f))
+                                    if (f.Length > 0 && DoesTripMatchAdhocFilter(rtd, f))
                                     {
                                         matchesAnyAdhocFilter = true;
                                         Util.LogFile("Trip: " + rtd.tripId + " matches an adhoc filter: " + f + " - not adding to orphanedTrips", "UpdateDispatchBoards");
@@ -725,16 +732,12 @@ namespace LanriLio.Model
         private static void RemoveTripFromMasterListAndBoards(string tripId)
         {
             Util.LogFile("Removing " + tripId, "RemoveTripFromMasterListAndBoards");
-            // kill this one trip in the master list
-            foreach (remoteTripDetailed rtd in masterList)
+            // kill this one trip in the master list, every copy of it that updates appended
+            for (int i = masterList.Count - 1; i >= 0; i--)
             {
-                if (rtd.tripId == tripId)
+                if (masterList[i].tripId == tripId)
                 {
-                    // Removing inside the foreach is allowed only because the break stops
-                    // enumeration straight after; without it the next MoveNext would throw. Only
-                    // the first masterList entry with this tripId is removed.
-                    masterList.Remove(rtd);
-                    break;
+                    masterList.RemoveAt(i);
                 }
             }
             // remove the trip from any window

@@ -55,10 +55,8 @@ namespace LanriLio.Model
         public static void LogOut()
         {
             // LogOut leaves dictionaryWindowTrips and the header map as they are.
-            if(drivers != null)
-            {
-                drivers.Clear();
-            }
+            // Null, not empty, so the next GetDrivers fetches the new session's drivers.
+            drivers = null;
 
             if (dictionaryTrips != null)
             {
@@ -348,6 +346,11 @@ namespace LanriLio.Model
                             // in the other.
                             dictionaryTrips[windowName][driverId] = sdTripsByDriver[driverId];
                         }
+                    }
+                    // The driver has no active trips left, so the window's old list goes.
+                    else
+                    {
+                        dictionaryTrips[windowName].Remove(driverId);
                     }
                 }
 
@@ -926,8 +929,12 @@ namespace LanriLio.Model
 
                     lvalue = GetAllDriversColumnsInOrder();
 
-                    // An unreadable file is deleted, so the next load starts from the default
-                    // columns.
+                    // An unreadable file is closed and deleted, so the next load starts from the
+                    // default columns.
+                    if (reader != null)
+                    {
+                        reader.Close();
+                    }
                     System.IO.File.Delete(path);
                 }
                 finally

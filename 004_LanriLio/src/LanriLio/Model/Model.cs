@@ -27,15 +27,17 @@ namespace LanriLio.Model
         /// </summary>
         private static readonly string DELIMITER = "-=-";
         /// <summary>
-        /// Poll interval for changed trips, in seconds. The same value is sent as the look-back
-        /// window of each poll, so the two must stay equal or trips changed between ticks can be
-        /// skipped or sent twice.
+        /// Poll interval for changed trips, in seconds, and the shortest look-back of a poll.
         /// </summary>
         private const int RUN_UPDATE_SECONDS = 15;
         /// <summary>
         /// Null until StartUpdateTrips runs for the first time.
         /// </summary>
         private static DispatcherTimer updateTripsTimer = null;
+        /// <summary>
+        /// When the last poll was sent, so the next one looks back at least that far.
+        /// </summary>
+        private static DateTime lastUpdateTripsTime;
         /// <summary>
         /// Keyed by serviceLevel. The order of the values is given by each value's sortIndex, not
         /// by this dictionary.
@@ -1011,6 +1013,7 @@ namespace LanriLio.Model
             Util.LogFile("Starting UpdateTrips");
             // Each call assigns a new timer to the field. Stop and IsEnabled then act only on the
             // timer created last.
+            lastUpdateTripsTime = DateTime.Now;
             updateTripsTimer = new DispatcherTimer();
             updateTripsTimer.Tick += new EventHandler(UpdateTrips_Tick);
             updateTripsTimer.Interval = new TimeSpan(0, 0, RUN_UPDATE_SECONDS);
@@ -1045,9 +1048,11 @@ namespace LanriLio.Model
             // "ALL" is sent as a literal selector for every key and every zone.
             findTrips.allKey = "ALL";
             findTrips.zones = "ALL";
-            // A look-back of 15 seconds with a 15-second tick covers each interval once. A tick
-            // that arrives late can leave a gap; one that arrives early can cover a change twice.
-            findTrips.sinceSeconds = RUN_UPDATE_SECONDS;
+            // The look-back reaches the previous poll, so a tick that arrives late leaves no gap;
+            // one that arrives early can cover a change twice.
+            DateTime now = DateTime.Now;
+            findTrips.sinceSeconds = Math.Max(RUN_UPDATE_SECONDS, (int)Math.Ceiling((now - lastUpdateTripsTime).TotalSeconds));
+            lastUpdateTripsTime = now;
             findTrips.lowStatus = MainWindow.STATUS_1_NEW;
             findTrips.upperStatus = MainWindow.STATUS_9_SCHEDULED;
             // Time logging is switched off around this call because it runs every 15 seconds, and
@@ -2431,16 +2436,19 @@ namespace LanriLio.Model
                 resellerPrefs = (string[])Util.DoCommunication("Model.FindResellerPref", fef, fef.GetType());
             }
 
-            // Depends on the fetch above having produced an array. A null reply leaves
-            // resellerPrefs null, and this loop then throws.
-            foreach (string pref in resellerPrefs)
+            // A null reply leaves resellerPrefs null: nothing is found, and the next call fetches
+            // again.
+            if (resellerPrefs != null)
             {
-                string[] parts = pref.Split('|');
-                if (parts[0] == prefToFind)
+                foreach (string pref in resellerPrefs)
                 {
-                    Util.LogFile("Found: " + pref);
-                    retVal = parts;
-                    break;
+                    string[] parts = pref.Split('|');
+                    if (parts[0] == prefToFind)
+                    {
+                        Util.LogFile("Found: " + pref);
+                        retVal = parts;
+                        break;
+                    }
                 }
             }
 
@@ -2457,7 +2465,11 @@ namespace LanriLio.Model
             Util.LogFile("Looking for " + prefToFind);
             if (resellerUserPrefs == null || resellerUserPrefs.Count == 0)
             {
-                resellerUserPrefs.AddRange(Model.LoadUserPrefs(MainWindow.resellerId, MainWindow.resellerId)); // accountid = resellerid, userid = resellerid;
+                remoteUserPref[] prefs = Model.LoadUserPrefs(MainWindow.resellerId, MainWindow.resellerId); // accountid = resellerid, userid = resellerid;
+                if (prefs != null)
+                {
+                    resellerUserPrefs.AddRange(prefs);
+                }
             }
 
             if (resellerUserPrefs != null && resellerUserPrefs.Count > 0)
@@ -2488,7 +2500,11 @@ namespace LanriLio.Model
         {
             if (resellerUserPrefs == null ||  resellerUserPrefs.Count == 0)
             {
-                resellerUserPrefs.AddRange(Model.LoadUserPrefs(MainWindow.resellerId, MainWindow.resellerId)); // accountid = resellerid, userid = resellerid;
+                remoteUserPref[] prefs = Model.LoadUserPrefs(MainWindow.resellerId, MainWindow.resellerId); // accountid = resellerid, userid = resellerid;
+                if (prefs != null)
+                {
+                    resellerUserPrefs.AddRange(prefs);
+                }
             }
             return resellerUserPrefs;
         }
