@@ -11,7 +11,7 @@ namespace DravoFen
         private LogFile _LogFile;
         public EldaBex(bool useDebugServer) : base()
         {
-            InnerChannel.OperationTimeout = TimeSpan.FromSeconds((double)RemmoteService.OperationTimeoutInSeconds);
+            InnerChannel.OperationTimeout = TimeSpan.FromSeconds(RemmoteService.OperationTimeoutInSeconds);
             // Replaces the address configured by the base constructor; true selects the testing
             // server, false the production server.
             Endpoint.Address = new EndpointAddress(useDebugServer

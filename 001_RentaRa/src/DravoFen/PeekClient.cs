@@ -13,7 +13,7 @@ namespace DravoFen
         /// </summary>
         public PeekClient() : base()
         {
-            InnerChannel.OperationTimeout = TimeSpan.FromSeconds((double)RemmoteService.OperationTimeoutInSeconds);
+            InnerChannel.OperationTimeout = TimeSpan.FromSeconds(RemmoteService.OperationTimeoutInSeconds);
         }
         protected LogFile LogFile
         {

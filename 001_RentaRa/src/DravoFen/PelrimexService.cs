@@ -49,9 +49,9 @@ namespace DravoFen
                     // These defaults apply only when the pager string has fewer fields. If a field
                     // is present but will not parse, byte.TryParse sets the value to 0, not to the
                     // default.
-                    var pingPeriod = (byte)15;
-                    var fromHour = (byte)6;
-                    var toHour = (byte)21;
+                    byte pingPeriod = 15;
+                    byte fromHour = 6;
+                    byte toHour = 21;
 
                     var days = new WEEK_DAY[7];
 
@@ -71,11 +71,11 @@ namespace DravoFen
                         }
                         // Day names begin at the fourth field. Slots in the 7-entry array that
                         // receive no day keep the default WEEK_DAY value.
-                        int ii = 3;
-                        int jj = 0;
-                        while (ii < nparms)
+                        int fieldIndex = 3;
+                        int dayIndex = 0;
+                        while (fieldIndex < nparms)
                         {
-                            days[jj++] = ToWeekDayFromShortText(parms[ii++]);
+                            days[dayIndex++] = ToWeekDayFromShortText(parms[fieldIndex++]);
                         }
                     }
                     // OriginalData is not set here, unlike GetUsersById, so UpdateUser needs a
@@ -360,15 +360,15 @@ namespace DravoFen
             return addresses;
         }
 
-        public void AddAddressToGroup(RemoteService.Model.User user, string companyId, string groupName, List<string> addressPelrimex)
+        public void AddAddressToGroup(RemoteService.Model.User user, string companyId, string groupName, List<string> addressIds)
         {
             var wsClient = new EldaBex();
             try
             {
                 // One request object is reused, and only addressId changes per call. An exception
-                // on one id stops the remaining pelrimex from being sent.
+                // on one id stops the remaining ids from being sent.
                 var req = new addAddressToGroup() { authToken = AuthToken, accountId = companyId, groupName = groupName };
-                foreach (var id in addressPelrimex)
+                foreach (var id in addressIds)
                 {
                     req.addressId = id;
                     wsClient.addAddressToGroup(req);
@@ -380,7 +380,7 @@ namespace DravoFen
             }
         }
 
-        public void RemoveAddressFromGroup(RemoteService.Model.User user, string companyId, string groupName, List<string> addressPelrimex)
+        public void RemoveAddressFromGroup(RemoteService.Model.User user, string companyId, string groupName, List<string> addressIds)
         {
             var wsClient = new EldaBex();
             try
@@ -388,7 +388,7 @@ namespace DravoFen
                 // byId = true tells the service to match by the addressId set below. The same
                 // one-call-per-id rule applies as in AddAddressToGroup.
                 var req = new removeAddressFromGroup() { authToken = AuthToken, accountId = companyId, groupName = groupName, byId = true };
-                foreach (var id in addressPelrimex)
+                foreach (var id in addressIds)
                 {
                     req.addressId = id;
                     wsClient.removeAddressFromGroup(req);
@@ -514,7 +514,7 @@ namespace DravoFen
         /// <summary>
         /// The arguments are not used, and the method always returns false.
         /// </summary>
-        public bool UpdateClaim(string authToken, string[] tripPelrimex, string signature, int signatureHeight, int signatureWidth, string podName,
+        public bool UpdateClaim(string authToken, string[] tripIds, string signature, int signatureHeight, int signatureWidth, string podName,
             DateTime pickupTime)
         {
             var wsClient = new EldaBex();
@@ -978,14 +978,14 @@ namespace DravoFen
                 return t;
             }
         }
-        public List<TripDetailed> GetTripsForDriverDetailed(RemoteService.Model.User user, List<string> tripPelrimex)
+        public List<TripDetailed> GetTripsForDriverDetailed(RemoteService.Model.User user, List<string> tripIds)
         {
             var wsClient = new EldaBex();
             try
             {
-                // The driver is identified by the user's AccountId. The trip pelrimex are sent as an
+                // The driver is identified by the user's AccountId. The trip ids are sent as an
                 // array, so a null list throws, is caught, and the method returns null.
-                var psReq = new findTripsForDriverDetailed { authToken = AuthToken, driverId = user.AccountId, tripPelrimex = tripPelrimex.ToArray() };
+                var psReq = new findTripsForDriverDetailed { authToken = AuthToken, driverId = user.AccountId, tripPelrimex = tripIds.ToArray() };
                 var psResp = wsClient.findTripsForDriverDetailedAsync(psReq)?.Result?.findTripsForDriverDetailedResponse1;
                 if (psResp != null)
                 {
@@ -1186,12 +1186,12 @@ namespace DravoFen
             return tripList;
         }
 
-        public void RecalculateTrips(RemoteService.Model.User user, string[] tripPelrimex)
+        public void RecalculateTrips(RemoteService.Model.User user, string[] tripIds)
         {
             var wsClient = new EldaBex();
             try
             {
-                var req = new recalculateTrips { authToken = AuthToken, tripPelrimex = tripPelrimex };
+                var req = new recalculateTrips { authToken = AuthToken, tripPelrimex = tripIds };
                 wsClient.recalculateTrips(req);
             }
             catch (Exception e)
@@ -1442,7 +1442,7 @@ namespace DravoFen
             var wsClient = new EldaBex();
             try
             {
-                // Both pelrimex must be strings or null, or the cast throws, and the method returns
+                // Both ids must be strings or null, or the cast throws, and the method returns
                 // null.
                 var req = new getUser { authToken = AuthToken, accountId = (string)primaryId, userId = (string)secondaryId };
                 var resp = wsClient.getUserAsync(req)?.Result?.getUserResponse?.@return;
