@@ -57,10 +57,10 @@ namespace SydeLor
                     }
                 }
             }
-            catch (Exception timeoutException)
+            catch (Exception exception)
             {
                 //it's fine, we'll try again next time
-                Console.WriteLine(timeoutException);
+                Console.WriteLine(exception);
             }
         }
 
@@ -109,7 +109,7 @@ namespace SydeLor
                 {
                     CheckForUpdateTimer = new System.Timers.Timer()
                     {
-                        Interval = (int)pollingintervalInMinutes * DEFAULT_POLLING_INTERVAL_IN_MINUTES * 1000,
+                        Interval = pollingintervalInMinutes * 60 * 1000,
                     };
                     CheckForUpdateTimer.Elapsed += (object sender, ElapsedEventArgs args) =>
                     {
