@@ -645,9 +645,9 @@ namespace LanriLio
 			return sb.ToString();
 		}
 
-		public static void OpenMap(int status, string tripPelrimex)
+		public static void OpenMap(int status, string tripIds)
 		{
-			string mapUrl = "http://reports.example:8080/maps/test/bb_map_route.jsp?carrierId=" + MainWindow.resellerId + "&status=" + status + "&trips=" + tripPelrimex + "&directoToMap=true";
+			string mapUrl = "http://reports.example:8080/maps/test/bb_map_route.jsp?carrierId=" + MainWindow.resellerId + "&status=" + status + "&trips=" + tripIds + "&directoToMap=true";
 			LogFile("Opening mapUrl: " + mapUrl);
 			System.Diagnostics.Process.Start(mapUrl);
 		}

@@ -204,7 +204,7 @@ namespace LanriLio.Dialogues
                     DataGridColumn orphanToAdd = null;
 
                     // The driver column is the only editable one. It shows a drop-down of driver
-                    // pelrimex, and the chosen id is written back through SelectedItemBinding.
+                    // ids, and the chosen id is written back through SelectedItemBinding.
                     if (columnName == "DialoguesDispatchColumnDriver")
                     {
                         colToAdd = new DataGridComboBoxColumn
@@ -936,7 +936,7 @@ namespace LanriLio.Dialogues
 
         /// <summary>
         /// Accepts one DriversWindowTrip or a list of them dragged in from a drivers window. Each
-        /// one is looked up by trip id, pelrimex that are not found are skipped, and the rest are
+        /// one is looked up by trip id, ids that are not found are skipped, and the rest are
         /// bounced together in a single call.
         /// </summary>
         private void dgTrips_Drop(Object sender, DragEventArgs e)
@@ -1025,7 +1025,7 @@ namespace LanriLio.Dialogues
         }
 
         /// <summary>
-        /// Sends the pelrimex of the trips selected in the grid of the tab in view as one
+        /// Sends the ids of the trips selected in the grid of the tab in view as one
         /// comma-separated list, such as "12,15,20".
         /// </summary>
         private void OpenMap(int status)
@@ -1033,19 +1033,19 @@ namespace LanriLio.Dialogues
             IList il = CurrentTripsGrid.SelectedItems;
             if (il.Count > 0)
             {
-                String tripPelriMex = String.Empty;
+                String tripIds = String.Empty;
                 foreach (remoteTripDetailed rtd in il)
                 {
-                    if (tripPelriMex != String.Empty)
+                    if (tripIds != String.Empty)
                     {
-                        tripPelriMex += "," + rtd.tripId;
+                        tripIds += "," + rtd.tripId;
                     }
                     else
                     {
-                        tripPelriMex += rtd.tripId;
+                        tripIds += rtd.tripId;
                     }
                 }
-                Util.OpenMap(status, tripPelriMex);
+                Util.OpenMap(status, tripIds);
             }
             else
             {

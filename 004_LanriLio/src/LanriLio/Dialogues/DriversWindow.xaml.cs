@@ -23,11 +23,11 @@ namespace LanriLio.Dialogues
         private string windowName = string.Empty;
         private bool? removeFromMainWindow;
         private List<CheckBox> cbColumns = new List<CheckBox>();
-        private List<string> driverPelrimex = new List<string>();
+        private List<string> driverIds = new List<string>();
         private List<SelectedDriver> selectedDrivers;
         private List<TextBlock> driverLabelList = new List<TextBlock>();
         private List<CheckBox> driverIsActiveList = new List<CheckBox>();
-        private Dictionary<string, string> dictionaryHashToUserPelrimex = new Dictionary<string, string>();
+        private Dictionary<string, string> dictionaryHashToUserIds = new Dictionary<string, string>();
         private List<DriversWindowTrip> selected = new List<DriversWindowTrip>();
 
         private Point? startPoint;
@@ -40,7 +40,7 @@ namespace LanriLio.Dialogues
 
             selectedDrivers = Drivers.GetSelectedDrivers(this.windowName);
 
-            driverPelrimex.Clear();
+            driverIds.Clear();
 
             // Each saved selection is turned into the id used on the board with GetActualDriverId.
             // This list feeds the combo boxes and the Assign driver submenu.
@@ -48,7 +48,7 @@ namespace LanriLio.Dialogues
             {
                 foreach (SelectedDriver sd in selectedDrivers)
                 {
-                    driverPelrimex.Add(sd.GetActualDriverId());
+                    driverIds.Add(sd.GetActualDriverId());
                 }
             }
 
@@ -57,11 +57,11 @@ namespace LanriLio.Dialogues
             // relies on IsFrozen to block sorting on them.
             dgDriversTrips.FrozenColumnCount = 3;
 
-            acDrivers.ItemsSource = driverPelrimex;
-            cbDriverPelrimex.ItemsSource = driverPelrimex;
-            // Setting index 0 fires cbDriverPelrimex_SelectionChanged, which indexes driverPelrimex. That
+            acDrivers.ItemsSource = driverIds;
+            cbDriverIds.ItemsSource = driverIds;
+            // Setting index 0 fires cbDriverIds_SelectionChanged, which indexes driverIds. That
             // handler expects at least one selected driver.
-            cbDriverPelrimex.SelectedIndex = 0;
+            cbDriverIds.SelectedIndex = 0;
 
             // Set the window title with the window number
             string title = Util.FindStringResource("DialoguesDriversTitle");
@@ -99,9 +99,9 @@ namespace LanriLio.Dialogues
             {
                 // Empty window - start it off with drivers
 
-                if (driverPelrimex.Count > 0)
+                if (driverIds.Count > 0)
                 {
-                    foreach (string d in driverPelrimex)
+                    foreach (string d in driverIds)
                     {
                         if (!Drivers.dictionaryTrips[windowName].ContainsKey(d))
                         {
@@ -130,13 +130,13 @@ namespace LanriLio.Dialogues
                 miAssignZone.Items.Add(mi);
             }
 
-            cbDriverPelrimex.Focus();
+            cbDriverIds.Focus();
         }
 
         private void AddAssignDriverContextMenuItems()
         {
             // Ability to move trips from a selected driver to another driver.
-            foreach (string driver in driverPelrimex)
+            foreach (string driver in driverIds)
             {
                 // Menu item names are built from a hash of the driver id rather than the id
                 // itself. The click handler reads the driver from Header, not from Name.
@@ -237,7 +237,7 @@ namespace LanriLio.Dialogues
             ((App)App.Current).WindowPlace.Save();
 
             Drivers.RemoveDriversWindowFromTrips(windowName);
-            dictionaryHashToUserPelrimex.Clear();
+            dictionaryHashToUserIds.Clear();
 
             if (removeFromMainWindow)
             {
@@ -595,14 +595,14 @@ namespace LanriLio.Dialogues
                         Grid.SetColumn(tb1, 0);
                         Grid.SetRow(tb1, row);
 
-                        // Element names can't hold arbitrary user pelrimex, so a hashed name is used.
+                        // Element names can't hold arbitrary user ids, so a hashed name is used.
                         // The dictionary maps it back to the id.
                         string name = "DRIVER_ID_" + Util.GetHashString(d.userId);
                         tb1.Name = name;
                         // Dictionary.Add throws on a repeated key. This relies on the map being
                         // empty or holding no earlier entry for this id, and it is cleared only in
                         // SaveAndClose.
-                        dictionaryHashToUserPelrimex.Add(name, d.userId);
+                        dictionaryHashToUserIds.Add(name, d.userId);
 
                         TextBlock tb2 = new TextBlock
                         {
@@ -647,9 +647,9 @@ namespace LanriLio.Dialogues
         {
             string d = string.Empty;
 
-            if (dictionaryHashToUserPelrimex.Count > 0 && dictionaryHashToUserPelrimex.ContainsKey(hashedUserId))
+            if (dictionaryHashToUserIds.Count > 0 && dictionaryHashToUserIds.ContainsKey(hashedUserId))
             {
-                d = dictionaryHashToUserPelrimex[hashedUserId];
+                d = dictionaryHashToUserIds[hashedUserId];
             }
 
             return d;
@@ -1189,7 +1189,7 @@ namespace LanriLio.Dialogues
 
             if (f != null && f.Trim().Length > 0)
             {
-                foreach (string s in driverPelrimex)
+                foreach (string s in driverIds)
                 {
                     if (s == f)
                     {
@@ -1200,10 +1200,10 @@ namespace LanriLio.Dialogues
             }
         }
 
-        private void cbDriverPelrimex_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cbDriverIds_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // SelectedIndex is -1 when nothing is selected.
-            FindDriver(driverPelrimex[cbDriverPelrimex.SelectedIndex]);
+            FindDriver(driverIds[cbDriverIds.SelectedIndex]);
         }
 
         private void FindDriver(string driverId)
@@ -1369,23 +1369,23 @@ namespace LanriLio.Dialogues
 
             if (trips.Count > 0)
             {
-                string tripPelrimex = string.Empty;
+                string tripIds = string.Empty;
 
                 foreach (DriversWindowTrip t in trips)
                 {
-                    // Trip pelrimex are joined with commas and no spaces. For example, rows A1 and B2
+                    // Trip ids are joined with commas and no spaces. For example, rows A1 and B2
                     // become "A1,B2".
-                    if (tripPelrimex != string.Empty)
+                    if (tripIds != string.Empty)
                     {
-                        tripPelrimex += "," + t.tripId;
+                        tripIds += "," + t.tripId;
                     }
                     else
                     {
-                        tripPelrimex += t.tripId;
+                        tripIds += t.tripId;
                     }
                 }
 
-                Util.OpenMap(status, tripPelrimex);
+                Util.OpenMap(status, tripIds);
             }
             else
             {

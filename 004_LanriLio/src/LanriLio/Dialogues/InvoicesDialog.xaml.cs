@@ -135,7 +135,7 @@ namespace LanriLio.Dialogues {
 
     private remoteInvoice[] SortInvoicesByInvoiceId(remoteInvoice[] invoices) {
       if (invoices != null && invoices.Length > 0) {
-        // Sorts ascending and then reverses, so the newest (highest) invoice pelrimex appear first. The
+        // Sorts ascending and then reverses, so the newest (highest) invoice ids appear first. The
         // array is sorted in place.
         Array.Sort(invoices, delegate(remoteInvoice ri1, remoteInvoice ri2) { 
                                       return ri1.invoiceId.CompareTo(ri2.invoiceId); }); 
@@ -147,14 +147,14 @@ namespace LanriLio.Dialogues {
     private void BtnLoadTripsClick(object sender, EventArgs e) {
       Button btn = (Button)sender;
       // Relies on the "btnLoadTrips_<id>" naming, where index 1 is the id.
-      string invoicePelriMex = btn.Name.Split('_')[1];
+      string invoiceId = btn.Name.Split('_')[1];
 
-      Util.LogFile("Loading trips for " + invoicePelriMex);
-      if (invoicePelriMex != null && invoicePelriMex.Length > 0) {
+      Util.LogFile("Loading trips for " + invoiceId);
+      if (invoiceId != null && invoiceId.Length > 0) {
         findTripsForInvoice ftfi = new findTripsForInvoice();
         ftfi.authToken = MainWindow.authToken;
         ftfi.accountId = shipperAccount.accountId;
-        ftfi.invoiceId = long.Parse(invoicePelriMex);
+        ftfi.invoiceId = long.Parse(invoiceId);
 
         EldaBex client = Util.GetEldaBex();
         Util.LogFile("Timing: Start W/S call");

@@ -251,7 +251,7 @@ namespace LanriLio.Model
                     string driverId = sd.GetActualDriverId();
 
                     // Add throws ArgumentException if two selected drivers in one window share an
-                    // actual driver id, so each window's selection must hold unique pelrimex.
+                    // actual driver id, so each window's selection must hold unique ids.
                     sdDriversTrips.Add(driverId, new List<DriversWindowTrip>());
 
                     // A row with only the driver set acts as that driver's header; trip rows that

@@ -1555,14 +1555,14 @@ namespace LanriLio.Model
                 retVal = rvals;
                 dictionaryAccounts.Clear();
                 // Filled with "accountId-=-adminUserId" strings but not used after this method.
-                List<String> accountsPelrimex = new List<string>();
+                List<String> accountIds = new List<string>();
                 foreach (remoteAccountValue rav in rvals)
                 {
-                    // Duplicate account pelrimex are logged and skipped, so the first occurrence wins.
+                    // Duplicate account ids are logged and skipped, so the first occurrence wins.
                     if (!dictionaryAccounts.ContainsKey(rav.accountId))
                     {
                         dictionaryAccounts.Add(rav.accountId, rav);
-                        accountsPelrimex.Add(rav.accountId + DELIMITER + rav.adminUserId);
+                        accountIds.Add(rav.accountId + DELIMITER + rav.adminUserId);
                     }
                     else
                     {
@@ -1622,7 +1622,7 @@ namespace LanriLio.Model
         /// Saves the optional user first. If that save fails, the account is not sent and false is
         /// returned. An empty internalId means the account is new and is added; otherwise it is
         /// updated. On success the cache entry for accountId is replaced by the service's copy,
-        /// which carries the pelrimex the server assigned.
+        /// which carries the ids the server assigned.
         /// </summary>
         public static bool SaveAccount(remoteAccountValue account, remoteUserValue user = null)
         {
@@ -1727,7 +1727,7 @@ namespace LanriLio.Model
             remoteUserValue[] rvals = (remoteUserValue[])Util.DoCommunication("Model.LoadUsersForAllAccounts", onInner, onInner.GetType());
             if (rvals != null && rvals.Length > 0)
             {
-                List<String> userPelrimex = new List<string>();
+                List<String> userIds = new List<string>();
                 foreach (remoteUserValue ruv in rvals)
                 {
                     // Users with no accountId are left out.
@@ -1743,7 +1743,7 @@ namespace LanriLio.Model
                         if (!dictionaryAccountsUsers[ruv.accountId].ContainsKey(ruv.userId))
                         {
                             dictionaryAccountsUsers[ruv.accountId].Add(ruv.userId, ruv);
-                            userPelrimex.Add(ruv.accountId + DELIMITER + ruv.userId);
+                            userIds.Add(ruv.accountId + DELIMITER + ruv.userId);
 
                             dictionaryAccountsUsersRoles[ruv.accountId].Add(ruv.userId, new List<remoteUserRole>());
                             if (ruv.roles != null)
@@ -1806,10 +1806,10 @@ namespace LanriLio.Model
         }
 
         /// <summary>
-        /// The userPelrimex argument is not sent. The service returns the roles of every user of the
+        /// The userIds argument is not sent. The service returns the roles of every user of the
         /// reseller.
         /// </summary>
-        public static remoteUserRole[] LoadUsersRoles(List<string> userPelrimex)
+        public static remoteUserRole[] LoadUsersRoles(List<string> userIds)
         {
             getAllUserRolesForReseller onInner = new getAllUserRolesForReseller();
             onInner.authToken = MainWindow.authToken;
@@ -1829,29 +1829,29 @@ namespace LanriLio.Model
             remoteUserValue[] rvals = LoadUsersForAccount(MainWindow.resellerId);
             if (rvals != null && rvals.Length > 0)
             {
-                List<String> userPelrimex = new List<string>();
+                List<String> userIds = new List<string>();
                 foreach (remoteUserValue ruv in rvals)
                 {
                     // Dictionary.Add throws ArgumentException on a duplicate userId.
                     dictionaryResellersUsers.Add(ruv.userId, ruv);
-                    userPelrimex.Add(MainWindow.resellerId + DELIMITER + ruv.userId);
+                    userIds.Add(MainWindow.resellerId + DELIMITER + ruv.userId);
                     dictionaryResellersUsersRoles.Add(ruv.userId, new List<remoteUserRole>());
                 }
 
-                remoteUserRole[] roles = LoadUsersRoles(userPelrimex);
+                remoteUserRole[] roles = LoadUsersRoles(userIds);
                 if (roles != null && roles.Length > 0)
                 {
                     // Groups roles by userInternalId, so each user's roles are found in one
                     // lookup.
-                    Dictionary<string, List<remoteUserRole>> temp_dictionaryUserInternalPelrimexToRoles = new Dictionary<string, List<remoteUserRole>>();
+                    Dictionary<string, List<remoteUserRole>> temp_dictionaryUserInternalIdsToRoles = new Dictionary<string, List<remoteUserRole>>();
                     foreach (remoteUserRole r in roles)
                     {
                         string internalId = r.userInternalId;
-                        if (!temp_dictionaryUserInternalPelrimexToRoles.ContainsKey(internalId))
+                        if (!temp_dictionaryUserInternalIdsToRoles.ContainsKey(internalId))
                         {
-                            temp_dictionaryUserInternalPelrimexToRoles.Add(internalId, new List<remoteUserRole>());
+                            temp_dictionaryUserInternalIdsToRoles.Add(internalId, new List<remoteUserRole>());
                         }
-                        temp_dictionaryUserInternalPelrimexToRoles[internalId].Add(r);
+                        temp_dictionaryUserInternalIdsToRoles[internalId].Add(r);
                     }
 
                     foreach (string key in dictionaryResellersUsers.Keys)
@@ -1859,9 +1859,9 @@ namespace LanriLio.Model
                         string userInternalId = dictionaryResellersUsers[key].internalId;
                         // Users without an internalId, or with no roles, keep the empty list
                         // created above.
-                        if (userInternalId != null && temp_dictionaryUserInternalPelrimexToRoles.ContainsKey(userInternalId) && temp_dictionaryUserInternalPelrimexToRoles[userInternalId] != null && temp_dictionaryUserInternalPelrimexToRoles[userInternalId].Count > 0)
+                        if (userInternalId != null && temp_dictionaryUserInternalIdsToRoles.ContainsKey(userInternalId) && temp_dictionaryUserInternalIdsToRoles[userInternalId] != null && temp_dictionaryUserInternalIdsToRoles[userInternalId].Count > 0)
                         {
-                            foreach (remoteUserRole r in temp_dictionaryUserInternalPelrimexToRoles[userInternalId])
+                            foreach (remoteUserRole r in temp_dictionaryUserInternalIdsToRoles[userInternalId])
                             {
                                 dictionaryResellersUsersRoles[key].Add(r);
                             }
@@ -1979,7 +1979,7 @@ namespace LanriLio.Model
 
         /// <summary>
         /// Adds the user when internalId is empty and updates it otherwise. After a successful save
-        /// the user is fetched again, so the cache and the return value carry the pelrimex the server
+        /// the user is fetched again, so the cache and the return value carry the ids the server
         /// assigned. Returns null if the save fails.
         /// </summary>
         public static remoteUserValue SaveUser(string accountId, remoteUserValue ruv)
