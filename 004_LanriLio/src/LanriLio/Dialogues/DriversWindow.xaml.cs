@@ -172,19 +172,19 @@ namespace LanriLio.Dialogues
 
                     // driversTripStatus 0 shows not received and not read, 1 shows received but
                     // not read, and 2 shows received and read. Any other value adds neither line.
-                    if (dwt.driversTripStatus == 0)
+                    if (dwt.driversTripStatus == DriversWindowTrip.DRIVER_RED)
                     {
                         toolTip += " " + Util.FindStringResource("DialoguesDriversTabTooltipNo") + "\n";
                         toolTip += Util.FindStringResource("DialoguesDriversTabTooltipReadBy");
                         toolTip += " " + Util.FindStringResource("DialoguesDriversTabTooltipNo") + " \n";
                     }
-                    else if (dwt.driversTripStatus == 1)
+                    else if (dwt.driversTripStatus == DriversWindowTrip.DRIVER_YELLOW)
                     {
                         toolTip += " " + Util.FindStringResource("DialoguesDriversTabTooltipYes") + "\n";
                         toolTip += Util.FindStringResource("DialoguesDriversTabTooltipReadBy");
                         toolTip += " " + Util.FindStringResource("DialoguesDriversTabTooltipNo") + "\n";
                     }
-                    else if (dwt.driversTripStatus == 2)
+                    else if (dwt.driversTripStatus == DriversWindowTrip.DRIVER_GREEN)
                     {
                         toolTip += " " + Util.FindStringResource("DialoguesDriversTabTooltipYes") + "\n";
                         toolTip += Util.FindStringResource("DialoguesDriversTabTooltipReadBy");
@@ -597,7 +597,7 @@ namespace LanriLio.Dialogues
 
                         // Element names can't hold arbitrary user ids, so a hashed name is used.
                         // The dictionary maps it back to the id.
-                        string name = "DRIVER_ID_" + Util.GetHashString(d.userId);
+                        string name = SelectedDriver.DRIVER_ID_PREFIX + Util.GetHashString(d.userId);
                         tb1.Name = name;
                         // Dictionary.Add throws on a repeated key. This relies on the map being
                         // empty or holding no earlier entry for this id, and it is cleared only in
@@ -615,7 +615,7 @@ namespace LanriLio.Dialogues
 
                         CheckBox cb = new CheckBox
                         {
-                            Name = "DRIVER_ID_" + Util.GetHashString(d.userId),
+                            Name = SelectedDriver.DRIVER_ID_PREFIX + Util.GetHashString(d.userId),
                             HorizontalAlignment = HorizontalAlignment.Center,
                             VerticalAlignment = VerticalAlignment.Center
                         };
