@@ -6,7 +6,7 @@ using System.Windows.Controls;
 namespace LanriLio.Dialogues
 {
     /// <summary>
-    /// Interaction logic for ShippingOptionsDialog.xaml
+    /// Interaction logic for ShippingOptions.xaml
     /// </summary>
     public partial class ShippingOptions : Window
     {
