@@ -896,13 +896,13 @@ namespace DravoFen
             {
                 var now = DateTime.Now;
 
-                // This selects trips with status 1 through 2, from TripMonthsBack months ago up to
+                // This selects trips with status NEW through ACTIVE, from TripMonthsBack months ago up to
                 // 7 days from now, in local time.
                 var req = new findTripsByDate
                 {
                     authToken = AuthToken,
-                    lowerStatus = 1,
-                    upperStatus = 2,
+                    lowerStatus = (int)Trips.STATUS.NEW,
+                    upperStatus = (int)Trips.STATUS.ACTIVE,
                     from = now.AddMonths(-TripMonthsBack),
                     fromSpecified = true,
                     to = now.AddDays(7),

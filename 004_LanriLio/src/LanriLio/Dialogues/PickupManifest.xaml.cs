@@ -116,10 +116,10 @@ namespace LanriLio.Dialogues
                 upperStatus = MainWindow.STATUS_7_POSTED,
             };
 
-            DravoFen.EldaBex pelrimex = Util.GetEldaBex();
+            DravoFen.EldaBex client = Util.GetEldaBex();
 
             Util.LogFile("Timing: Start W/S call");
-            remoteTripDetailed[] rtds = pelrimex.findTripsDetailedByDateForAccount(f);
+            remoteTripDetailed[] rtds = client.findTripsDetailedByDateForAccount(f);
             Util.LogFile("Timing: End W/S call");
 
             // On a null or empty result the viewer is not reset, so any earlier manifest stays on
