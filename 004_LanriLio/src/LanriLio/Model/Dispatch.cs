@@ -633,8 +633,7 @@ namespace LanriLio.Model
 
         private static bool DoesDateTimeMatch(DateTime value1, string condition, string value2)
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public static bool IsColumnNumeric(string column)
